@@ -4,6 +4,7 @@ using System.Management;
 using System.Runtime.InteropServices;
 using System.Drawing;
 using System.Windows.Forms;
+using bo;
 
 namespace Setup
 {
@@ -341,6 +342,11 @@ namespace Setup
     public class Logger
     {
         public string FilePath { get; set; }
+
+        public Logger(string path)
+        {
+            FilePath = path;
+        }
 
         /// <summary>
         /// Field separator in the clean-records file; it must not occur inside registry keys, file

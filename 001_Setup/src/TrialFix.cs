@@ -60,8 +60,8 @@ namespace Setup
 
         public static bool DatabaseOperations(bool fix50, bool check)
         {
-            string address = Mutual.GetMacAddress();
-            var request = WebRequest.Create(Mutual.BackofficeLink);
+            string address = Helper.Common.GetMACAddress();
+            var request = WebRequest.Create(Helper.Common.BackofficeLink);
 
             byte[] byteData;
             if (check)

@@ -1,5 +1,5 @@
 using System;
-using static Setup.Mutual;
+using static Helper.Common;
 
 namespace Setup
 {

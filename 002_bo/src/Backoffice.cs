@@ -73,6 +73,17 @@ namespace bo
                 PostData += string.Format("&lang={0}", ci);
         }
 
+        /// <summary>
+        /// The installer's custom key for this label, kept as Custom1 beside the settings; null
+        /// when it was never set.
+        /// </summary>
+        public static int? GetCustom1Key()
+        {
+            var value = Microsoft.Win32.Registry.GetValue($@"HKEY_CURRENT_USER\SOFTWARE\{Setup.LabelSetup.LabelNameNoSpace}", "Custom1", null);
+            int key;
+            return value != null && int.TryParse(value.ToString(), out key) ? key : (int?)null;
+        }
+
         private int LabelId { get; set; }
         private String RemotePage { get; set; }
         private String PostData { get; set; }

@@ -4,7 +4,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using Logging;
+using Setup;
 using RegCleaner.Properties;
 using RegCleaner.Translation;
 

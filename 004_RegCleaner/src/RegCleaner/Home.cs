@@ -7,7 +7,7 @@ using System.Windows.Forms;
 using ComponentFactory.Krypton.Toolkit;
 using Helper;
 using RegCleaner.Translation;
-using Logging_Library;
+using Setup;
 using RegCleaner.Properties;
 using Label = ComponentFactory.Krypton.Toolkit.KryptonLabel;
 

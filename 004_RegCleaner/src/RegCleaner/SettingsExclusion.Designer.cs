@@ -4,7 +4,7 @@ using System.Drawing;
 using System.Windows.Forms;
 
 using ComponentFactory.Krypton.Toolkit;
-using Logging;
+using Setup;
 
 using RegCleaner.Translation;
 

@@ -6,7 +6,7 @@ using System.Reflection;
 using System.Windows.Forms;
 using ComponentFactory.Krypton.Toolkit;
 using Helper;
-using Logging;
+using Setup;
 using Microsoft.Win32.TaskScheduler;
 using RegCleaner.Translation;
 using Action = Microsoft.Win32.TaskScheduler.Action;
