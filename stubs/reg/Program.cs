@@ -21,7 +21,8 @@ namespace RegStub
             {
                 string op = args.Length > 0 ? args[0].ToLowerInvariant() : "";
                 bool overwrite = args.Any(a => a.Equals("/y", StringComparison.OrdinalIgnoreCase));
-                string[] rest = args.Skip(1).Where(a => !a.StartsWith("/")).ToArray();
+                // Switches are "/y", "/reg:64" and the like; a Unix file path holds a second '/'.
+                string[] rest = args.Skip(1).Where(a => !(a.StartsWith("/") && a.IndexOf('/', 1) < 0 && a.IndexOf('.') < 0)).ToArray();
 
                 if ((op == "export" || op == "save") && rest.Length == 2)
                     Export(rest[0], rest[1], overwrite);
@@ -236,10 +237,8 @@ namespace RegStub
 
         private static void SetValue(RegistryKey key, string line)
         {
-            int pos = 0;
-            string name = line.StartsWith("@") ? "" : ReadQuoted(line, ref pos);
-            if (name.Length == 0 && line.StartsWith("@"))
-                pos = 1;
+            int pos = line.StartsWith("@") ? 1 : 0;
+            string name = pos == 1 ? "" : ReadQuoted(line, ref pos);
             if (pos >= line.Length || line[pos] != '=')
                 throw new InvalidDataException("Bad value line: " + line);
             string data = line.Substring(pos + 1).Trim();
@@ -265,7 +264,12 @@ namespace RegStub
                 else if (type == "hex(2)")
                     key.SetValue(name, text.TrimEnd('\0'), RegistryValueKind.ExpandString);
                 else if (type == "hex(7)")
-                    key.SetValue(name, text.TrimEnd('\0').Split('\0').Where((s, i) => s.Length > 0 || text.Length > 1).ToArray(), RegistryValueKind.MultiString);
+                {
+                    // Each string ends in a null and the list in one more.
+                    string body = text.EndsWith("\0") ? text.Substring(0, text.Length - 1) : text;
+                    string[] parts = body.Length == 0 ? new string[0] : body.Split('\0');
+                    key.SetValue(name, body.EndsWith("\0") ? parts.Take(parts.Length - 1).ToArray() : parts, RegistryValueKind.MultiString);
+                }
                 else
                     key.SetValue(name, bytes, RegistryValueKind.Binary);
             }
