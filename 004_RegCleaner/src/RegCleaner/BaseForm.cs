@@ -3,6 +3,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using bo;
 using Helper;
+using RegCleaner.Translation;
 using Setup;
 using Timer = System.Windows.Forms.Timer;
 

@@ -8,9 +8,6 @@ using System.Windows.Forms;
 using RegCleaner.Translation;
 using RegCleaner.Properties;
 
-using bo.Fixers;
-using bo.ListViewItems;
-
 using Helper;
 
 using Microsoft.Win32;

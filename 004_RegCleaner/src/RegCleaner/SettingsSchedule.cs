@@ -820,7 +820,7 @@ namespace RegCleaner
         {
             using (var ts = new TaskService())
             {
-                ts.RootFolder.DeleteTask(TaskName);
+                ts.RootFolder.DeleteTask(TaskName, false);
             }
         }
         #endregion

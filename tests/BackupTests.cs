@@ -1,0 +1,190 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using ComponentFactory.Krypton.Toolkit;
+using Helper;
+using Microsoft.Win32;
+using RegCleaner;
+using RegCleaner.Translation;
+using Xunit;
+
+namespace RegistryDr.Tests
+{
+    /// <summary>A restore writes a whole-registry backup back, so these tests run while no other test does.</summary>
+    [CollectionDefinition("Backup", DisableParallelization = true)]
+    public class BackupCollection
+    {
+    }
+
+    [Collection("Backup")]
+    public class BackupTests
+    {
+        const string TestKey = @"Software\RegistryDrTest\Backup";
+
+        public BackupTests()
+        {
+            // reg.exe and its "reg" wrapper are built into bin/<slot>/stubs, beside the tests' folder.
+            string stubs = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "..", "stubs"));
+            string path = Environment.GetEnvironmentVariable("PATH");
+            if (!path.Split(Path.PathSeparator).Contains(stubs))
+                Environment.SetEnvironmentVariable("PATH", stubs + Path.PathSeparator + path);
+        }
+
+        /// <summary>
+        /// Shows the form in an STA message loop, runs act once it is shown and closes it afterwards (without act
+        /// the form closes itself). Message boxes that open meanwhile are answered Yes and their texts returned;
+        /// the BackupReg dialog runs on.
+        /// </summary>
+        static List<string> RunUi(Form form, Action act)
+        {
+            var texts = new List<string>();
+            Exception error = null;
+            var thread = new Thread(() =>
+            {
+                try
+                {
+                    var timer = new System.Windows.Forms.Timer { Interval = 50 };
+                    timer.Tick += (s, e) =>
+                    {
+                        foreach (Form other in Application.OpenForms.Cast<Form>().Where(f => f != form && !(f is BackupReg)).ToList())
+                        {
+                            // Mono's message box paints its text, which it keeps in this field.
+                            var text = other.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
+                            texts.Add((string) text?.GetValue(other) ?? other.Text);
+                            other.DialogResult = DialogResult.Yes;
+                        }
+                    };
+                    timer.Start();
+                    if (act != null)
+                        form.Shown += (s, e) => form.BeginInvoke((Action) (() =>
+                        {
+                            try { act(); }
+                            catch (Exception ex) { error = ex; }
+                            form.Close();
+                        }));
+                    Application.Run(form);
+                    timer.Dispose();
+                }
+                catch (Exception ex)
+                {
+                    error = ex;
+                }
+            }) { IsBackground = true };
+            thread.SetApartmentState(ApartmentState.STA);
+            thread.Start();
+            Assert.True(thread.Join(TimeSpan.FromSeconds(120)), "the form did not close");
+            if (error != null)
+                throw error;
+            return texts;
+        }
+
+        static Form Host(Backup page)
+        {
+            var host = new Form { ClientSize = page.Size };
+            host.Controls.Add(page);
+            page.UpdateValues();
+            return host;
+        }
+
+        static void Click(Control page, string button)
+        {
+            ((Button) page.Controls.Find(button, true).Single()).PerformClick();
+        }
+
+        static KryptonListBox List(Control page)
+        {
+            return (KryptonListBox) page.Controls.Find("bckList", true).Single();
+        }
+
+        static void Select(Control page, string file)
+        {
+            KryptonListBox list = List(page);
+            list.SelectedItem = list.Items.Cast<KryptonListItem>().Single(item => (string) item.Tag == file);
+        }
+
+        [Fact]
+        public void FullBackupThenRestoreBringsDeletedKeyBackWithItsTypes()
+        {
+            var values = new Dictionary<string, Tuple<object, RegistryValueKind>>
+            {
+                { "", Tuple.Create((object) "default \"quoted\" C:\\path", RegistryValueKind.String) },
+                { "Expand", Tuple.Create((object) "%TEMP%\\x", RegistryValueKind.ExpandString) },
+                { "DWord", Tuple.Create((object) -2, RegistryValueKind.DWord) },
+                { "QWord", Tuple.Create((object) 0x123456789AL, RegistryValueKind.QWord) },
+                { "Multi", Tuple.Create((object) new[] { "a", "", "b" }, RegistryValueKind.MultiString) },
+                { "Binary", Tuple.Create((object) Enumerable.Range(0, 60).Select(i => (byte) i).ToArray(), RegistryValueKind.Binary) },
+            };
+            string[] before = Directory.GetFiles(Common.DocumentsFolder, "*.reg");
+            string file = null;
+            try
+            {
+                using (RegistryKey key = Registry.CurrentUser.CreateSubKey(TestKey + @"\Child"))
+                    foreach (var value in values)
+                        key.SetValue(value.Key, value.Value.Item1, value.Value.Item2);
+
+                var page = new Backup();
+                var texts = RunUi(Host(page), () =>
+                {
+                    Click(page, "bnFullBackup");
+                    file = Directory.GetFiles(Common.DocumentsFolder, "*.reg").Except(before).Single();
+                    Registry.CurrentUser.DeleteSubKeyTree(TestKey);
+                    Select(page, file);
+                    Click(page, "bnRestore");
+                });
+
+                Assert.Equal(new[] { Strings.Backup_bnRestore_Click_Are_you_sure_that_you_want_to_restore_selected_backup }, texts);
+                using (RegistryKey key = Registry.CurrentUser.OpenSubKey(TestKey + @"\Child"))
+                    foreach (var value in values)
+                    {
+                        Assert.Equal(value.Value.Item2, key.GetValueKind(value.Key));
+                        Assert.Equal(value.Value.Item1, key.GetValue(value.Key, null, RegistryValueOptions.DoNotExpandEnvironmentNames));
+                    }
+            }
+            finally
+            {
+                Registry.CurrentUser.DeleteSubKeyTree(TestKey, false);
+                if (file != null)
+                    File.Delete(file);
+            }
+        }
+
+        [Fact]
+        public void DeleteRemovesSelectedBackupAfterYesAndNothingWithoutSelection()
+        {
+            string file = Path.Combine(Common.DocumentsFolder, "RegistryDrTest-" + Guid.NewGuid().ToString("N") + ".reg");
+            File.WriteAllText(file, "Windows Registry Editor Version 5.00\r\n\r\n");
+            try
+            {
+                var page = new Backup();
+                var texts = RunUi(Host(page), () =>
+                {
+                    List(page).SelectedIndex = -1;
+                    Click(page, "bnDelete");
+                    Assert.True(File.Exists(file));
+                    Select(page, file);
+                    Click(page, "bnDelete");
+                });
+
+                Assert.Equal(new[] { Strings.Backup_bnDelete_Click_Are_you_sure_that_you_want_to_delete_backup_file }, texts);
+                Assert.False(File.Exists(file));
+                Assert.DoesNotContain(List(page).Items.Cast<KryptonListItem>(), item => (string) item.Tag == file);
+            }
+            finally
+            {
+                File.Delete(file);
+            }
+        }
+
+        [Fact]
+        public void FailingRegRunLeavesSucessFalse()
+        {
+            var dialog = new BackupReg(Common.Operation.Restore, Path.Combine(Path.GetTempPath(), "RegistryDrTest-missing.reg"));
+            RunUi(dialog, null);
+            Assert.False(dialog.Sucess);
+        }
+    }
+}
