@@ -35,11 +35,10 @@ namespace RegistryDr.Tests
         }
 
         /// <summary>
-        /// Shows the form in an STA message loop, runs act once it is shown and closes it afterwards (without act
-        /// the form closes itself). Message boxes that open meanwhile are answered Yes and their texts returned;
-        /// the BackupReg dialog runs on.
+        /// Makes the form on an STA thread and shows it, runs act once it is shown and closes it afterwards. Message
+        /// boxes that open meanwhile are answered Yes and their texts returned; the BackupReg dialog runs on.
         /// </summary>
-        static List<string> RunUi(Form form, Action act)
+        static List<string> RunUi(Func<Form> create, Action act)
         {
             var texts = new List<string>();
             Exception error = null;
@@ -47,6 +46,7 @@ namespace RegistryDr.Tests
             {
                 try
                 {
+                    Form form = create();
                     var timer = new System.Windows.Forms.Timer { Interval = 50 };
                     timer.Tick += (s, e) =>
                     {
@@ -59,13 +59,12 @@ namespace RegistryDr.Tests
                         }
                     };
                     timer.Start();
-                    if (act != null)
-                        form.Shown += (s, e) => form.BeginInvoke((Action) (() =>
-                        {
-                            try { act(); }
-                            catch (Exception ex) { error = ex; }
-                            form.Close();
-                        }));
+                    form.Shown += (s, e) => form.BeginInvoke((Action) (() =>
+                    {
+                        try { act(); }
+                        catch (Exception ex) { error = ex; }
+                        form.Close();
+                    }));
                     Application.Run(form);
                     timer.Dispose();
                 }
@@ -103,7 +102,8 @@ namespace RegistryDr.Tests
         static void Select(Control page, string file)
         {
             KryptonListBox list = List(page);
-            list.SelectedItem = list.Items.Cast<KryptonListItem>().Single(item => (string) item.Tag == file);
+            // The page lists the folder's own spelling of the path.
+            list.SelectedItem = list.Items.Cast<KryptonListItem>().Single(item => Path.GetFileName((string) item.Tag) == Path.GetFileName(file));
         }
 
         [Fact]
@@ -126,8 +126,8 @@ namespace RegistryDr.Tests
                     foreach (var value in values)
                         key.SetValue(value.Key, value.Value.Item1, value.Value.Item2);
 
-                var page = new Backup();
-                var texts = RunUi(Host(page), () =>
+                Backup page = null;
+                var texts = RunUi(() => Host(page = new Backup()), () =>
                 {
                     Click(page, "bnFullBackup");
                     file = Directory.GetFiles(Common.DocumentsFolder, "*.reg").Except(before).Single();
@@ -159,8 +159,8 @@ namespace RegistryDr.Tests
             File.WriteAllText(file, "Windows Registry Editor Version 5.00\r\n\r\n");
             try
             {
-                var page = new Backup();
-                var texts = RunUi(Host(page), () =>
+                Backup page = null;
+                var texts = RunUi(() => Host(page = new Backup()), () =>
                 {
                     List(page).SelectedIndex = -1;
                     Click(page, "bnDelete");
@@ -171,7 +171,7 @@ namespace RegistryDr.Tests
 
                 Assert.Equal(new[] { Strings.Backup_bnDelete_Click_Are_you_sure_that_you_want_to_delete_backup_file }, texts);
                 Assert.False(File.Exists(file));
-                Assert.DoesNotContain(List(page).Items.Cast<KryptonListItem>(), item => (string) item.Tag == file);
+                Assert.DoesNotContain(List(page).Items.Cast<KryptonListItem>(), item => Path.GetFileName((string) item.Tag ?? "") == Path.GetFileName(file));
             }
             finally
             {
@@ -182,8 +182,12 @@ namespace RegistryDr.Tests
         [Fact]
         public void FailingRegRunLeavesSucessFalse()
         {
-            var dialog = new BackupReg(Common.Operation.Restore, Path.Combine(Path.GetTempPath(), "RegistryDrTest-missing.reg"));
-            RunUi(dialog, null);
+            BackupReg dialog = null;
+            RunUi(() => new Form(), () =>
+            {
+                dialog = new BackupReg(Common.Operation.Restore, Path.Combine(Path.GetTempPath(), "RegistryDrTest-missing.reg"));
+                dialog.ShowDialog();
+            });
             Assert.False(dialog.Sucess);
         }
     }

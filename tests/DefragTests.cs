@@ -177,7 +177,8 @@ namespace RegistryDr.Tests
                 main.Shown += (s, e) => main.BeginInvoke((Action) (() =>
                 {
                     ((Button) main.CurrentPage.Controls.Find("bnHomeStartScan", true).Single()).PerformClick();
-                    main.Close();
+                    // Not Close: with saved errors an unregistered close first offers ClosingSplash.
+                    Application.ExitThread();
                 }));
                 return main;
             }, form =>

@@ -92,7 +92,8 @@ namespace RegistryDr.Tests
             Assert.Equal("kept", Registry.GetValue(Base + @"\Values", "Good", null));
             Assert.True(Exists("Kept"));
             var backup = File.ReadAllText(_backupFile);
-            Assert.Contains(@"\Tree\Child", backup);
+            // Mono gives subkey names back in lower case.
+            Assert.Contains(@"\Tree\Child", backup, StringComparison.OrdinalIgnoreCase);
             Assert.Contains("c:\\missing.exe", backup);
             Assert.Contains("0102", backup);
             Assert.Contains("gone.dll", backup);

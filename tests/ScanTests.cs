@@ -97,6 +97,23 @@ namespace RegistryDr.Tests
         }
 
         [Fact]
+        public void StopScan_EndsTheScan_AndStillWritesBothFiles()
+        {
+            var view = Form.ErrorPage;
+            view.PrepareScan();
+
+            view.StopScan();
+            view.RunScanners();
+            view.FinishScan();
+
+            Assert.Empty(Home.GetModelFromFile().Nodes);
+            var errors = new DataSet();
+            errors.ReadXml(Common.XmlErrorsPath);
+            Assert.Equal(0, Convert.ToInt32(errors.Tables[0].Rows[0]["_com"]));
+            Assert.True(DateTime.Now.Subtract(Local.LastScan).TotalMinutes < 1);
+        }
+
+        [Fact]
         public void ViewErrors_ExportsTheLastScansProblems()
         {
             var model = new TreeModel();

@@ -111,8 +111,9 @@ namespace Helper
 
         /// <summary>
         /// A file counts as present when it exists, when it is excluded, or when it lies on a
-        /// removable drive that is not to be scanned. Quotes, arguments and environment variables
-        /// are taken off the path first.
+        /// removable drive and errors due to removable media are skipped (Local.ScanRemovable, the
+        /// "Skip errors due to Removable Media" setting). Quotes, arguments and environment
+        /// variables are taken off the path first.
         /// </summary>
         public static bool FileExists(string path, string exclusions, bool scanRemovable)
         {
@@ -123,7 +124,7 @@ namespace Helper
             var file = CleanPath(path);
             if (file.Length == 0)
                 return false;
-            if (!scanRemovable && IsOnRemovableDrive(file))
+            if (scanRemovable && IsOnRemovableDrive(file))
                 return true;
             if (File.Exists(file) || Directory.Exists(file))
                 return true;

@@ -19,12 +19,10 @@ namespace RegCleaner
         public void ShowErrors()
         {
             ShowPage(Page.Scan, null, null);
-            DimAll();
             using (var results = new ScanResults())
             {
                 results.ShowDialog(this);
             }
-            UnDimAll();
         }
     }
 }

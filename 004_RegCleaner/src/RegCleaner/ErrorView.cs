@@ -31,6 +31,7 @@ namespace RegCleaner
         private List<ScannerBase> _scanners = new List<ScannerBase>();
         private TreeModel _model = new TreeModel();
         private DateTime _lastShown;
+        private volatile bool _stop;
         private bool _cancelled;
 
         /// <summary>
@@ -89,6 +90,14 @@ namespace RegCleaner
         }
 
         /// <summary>
+        /// Ends a running scan; what it found so far is kept and written like a full scan's.
+        /// </summary>
+        internal void StopScan()
+        {
+            _stop = true;
+        }
+
+        /// <summary>
         /// Shows the counts, the total and the damage level of the scan.
         /// </summary>
         public void UpdateValues()
@@ -127,6 +136,7 @@ namespace RegCleaner
                 _reported.Clear();
             }
             _model = new TreeModel();
+            _stop = false;
             _cancelled = false;
             _scanners = CreateScanners();
         }
@@ -225,7 +235,7 @@ namespace RegCleaner
             {
                 foreach (var scanner in _scanners)
                 {
-                    if (scanWorker.CancellationPending)
+                    if (_stop)
                         return;
                     scanner.BaseFrm = BaseFrm;
                     BaseFrm.LogLine("Scanning " + scanner.ScannerNameEng);
@@ -296,7 +306,7 @@ namespace RegCleaner
         /// </summary>
         private void ShowScannedObject(string name)
         {
-            if (scanWorker.CancellationPending)
+            if (_stop)
                 throw new ScanStoppedException();
             if (scanWorker.IsBusy && DateTime.Now.Subtract(_lastShown).TotalMilliseconds > 100)
             {
@@ -529,7 +539,7 @@ namespace RegCleaner
         {
             if (scanWorker.IsBusy)
             {
-                scanWorker.CancelAsync();
+                StopScan();
                 return;
             }
             var model = CheckedModel();
@@ -542,7 +552,7 @@ namespace RegCleaner
             if (!scanWorker.IsBusy)
                 return;
             _cancelled = true;
-            scanWorker.CancelAsync();
+            StopScan();
         }
 
         /// <summary>

@@ -35,9 +35,9 @@ namespace RegCleaner
             }
         }
 
-        static bool GetFlag(string name)
+        static bool GetFlag(string name, bool defaultValue = true)
         {
-            return Convert.ToString(Get(name, "1")) == "1";
+            return Convert.ToString(Get(name, defaultValue ? "1" : "0")) == "1";
         }
 
         static void SetFlag(string name, bool value)
@@ -104,13 +104,13 @@ namespace RegCleaner
 
         public static bool SkipEmpty
         {
-            get { return GetFlag("SkipEmpty"); }
+            get { return GetFlag("SkipEmpty", false); }
             set { SetFlag("SkipEmpty", value); }
         }
 
         public static bool ScanRemovable
         {
-            get { return GetFlag("ScanRemovable"); }
+            get { return GetFlag("ScanRemovable", false); }
             set { SetFlag("ScanRemovable", value); }
         }
 

@@ -174,6 +174,7 @@ namespace RegCleaner
             // RegisterPopup
             // 
             this.AcceptButton = this.bnRegister;
+            this.ActiveControl = this.tbKey;
             this.AutoScaleDimensions = new SizeF(6F, 13F);
             this.AutoScaleMode = AutoScaleMode.Font;
             this.BackColor = Color.White;
