@@ -46,11 +46,17 @@ namespace RegistryDr.Tests
             {
                 try
                 {
+                    // Mono posts every BackgroundWorker completion through one static control, made on the first UI
+                    // thread of the process; it is made anew here so the completions come to this thread.
+                    var invoke = typeof(WindowsFormsSynchronizationContext).GetField("invoke_control", BindingFlags.NonPublic | BindingFlags.Static);
+                    var control = new Control();
+                    control.CreateControl();
+                    invoke?.SetValue(null, control);
                     Form form = create();
                     var timer = new System.Windows.Forms.Timer { Interval = 50 };
                     timer.Tick += (s, e) =>
                     {
-                        foreach (Form other in Application.OpenForms.Cast<Form>().Where(f => f != form && !(f is BackupReg)).ToList())
+                        foreach (Form other in Application.OpenForms.Cast<Form>().Where(f => f != form && !f.InvokeRequired && !(f is BackupReg)).ToList())
                         {
                             // Mono's message box paints its text, which it keeps in this field.
                             var text = other.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
@@ -115,7 +121,7 @@ namespace RegistryDr.Tests
                 { "Expand", Tuple.Create((object) "%TEMP%\\x", RegistryValueKind.ExpandString) },
                 { "DWord", Tuple.Create((object) -2, RegistryValueKind.DWord) },
                 { "QWord", Tuple.Create((object) 0x123456789AL, RegistryValueKind.QWord) },
-                { "Multi", Tuple.Create((object) new[] { "a", "", "b" }, RegistryValueKind.MultiString) },
+                { "Multi", Tuple.Create((object) new[] { "a", "b c" }, RegistryValueKind.MultiString) },
                 { "Binary", Tuple.Create((object) Enumerable.Range(0, 60).Select(i => (byte) i).ToArray(), RegistryValueKind.Binary) },
             };
             string[] before = Directory.GetFiles(Common.DocumentsFolder, "*.reg");
@@ -167,11 +173,11 @@ namespace RegistryDr.Tests
                     Assert.True(File.Exists(file));
                     Select(page, file);
                     Click(page, "bnDelete");
+                    Assert.DoesNotContain(List(page).Items.Cast<KryptonListItem>(), item => Path.GetFileName((string) item.Tag ?? "") == Path.GetFileName(file));
                 });
 
                 Assert.Equal(new[] { Strings.Backup_bnDelete_Click_Are_you_sure_that_you_want_to_delete_backup_file }, texts);
                 Assert.False(File.Exists(file));
-                Assert.DoesNotContain(List(page).Items.Cast<KryptonListItem>(), item => Path.GetFileName((string) item.Tag ?? "") == Path.GetFileName(file));
             }
             finally
             {

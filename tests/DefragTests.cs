@@ -32,8 +32,10 @@ namespace RegistryDr.Tests
                     Form main = create();
                     var seen = new HashSet<Form> { main };
                     var timer = new System.Windows.Forms.Timer { Interval = 50 };
+                    main.Shown += (s, e) => Console.Error.WriteLine("DBG shown " + main);
                     timer.Tick += (s, e) =>
                     {
+                        Console.Error.WriteLine("DBG tick " + Application.OpenForms.Count);
                         foreach (Form form in Application.OpenForms.Cast<Form>().Where(seen.Add).ToList())
                             onOther(form);
                     };
@@ -110,6 +112,7 @@ namespace RegistryDr.Tests
                 var others = new List<Form>();
                 RunUi(() => new DefragScan(), form =>
                 {
+                    Console.Error.WriteLine("DBG scan other " + form.GetType());
                     if (!(form is DefragFix))
                     {
                         others.Add(form);
@@ -178,7 +181,7 @@ namespace RegistryDr.Tests
                 {
                     ((Button) main.CurrentPage.Controls.Find("bnHomeStartScan", true).Single()).PerformClick();
                     // Not Close: with saved errors an unregistered close first offers ClosingSplash.
-                    Application.ExitThread();
+                    main.Dispose();
                 }));
                 return main;
             }, form =>

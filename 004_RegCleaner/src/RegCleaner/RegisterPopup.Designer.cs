@@ -44,7 +44,7 @@ namespace RegCleaner
             this.lbTitle.Name = "lbTitle";
             this.lbTitle.StateCommon.ShortText.Color1 = Color.Black;
             this.lbTitle.StateCommon.ShortText.Font = new Font("Verdana", 9F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(238)));
-            this.lbTitle.TabIndex = 0;
+            this.lbTitle.TabIndex = 8;
             this.lbTitle.Values.Text = Strings.RegisterPopup_InitializeComponent_License;
             // 
             // lbProduct
@@ -124,7 +124,7 @@ namespace RegCleaner
             this.tbKey.Location = new Point(252, 104);
             this.tbKey.Name = "tbKey";
             this.tbKey.Size = new Size(216, 22);
-            this.tbKey.TabIndex = 8;
+            this.tbKey.TabIndex = 0;
             // 
             // bnRegister
             // 
@@ -174,7 +174,6 @@ namespace RegCleaner
             // RegisterPopup
             // 
             this.AcceptButton = this.bnRegister;
-            this.ActiveControl = this.tbKey;
             this.AutoScaleDimensions = new SizeF(6F, 13F);
             this.AutoScaleMode = AutoScaleMode.Font;
             this.BackColor = Color.White;
