@@ -73,6 +73,9 @@ namespace RegCleaner
 
             foreach (var page in new UserControl[] { _home, _scanRegistry, _errorView, _fixRegistry, _afterFixReg, _defrag, _backup, _settingsAreas, _settingsExclusion, _settingsSchedule, _settingsGeneral })
             {
+                // The pages are drawn in pixels on 770x593 art: where the system font is larger than
+                // the designers' (as under Mono), they grew with it and are scaled back.
+                page.Scale(new SizeF(770f / page.Width, 593f / page.Height));
                 page.Visible = false;
                 page.Location = Point.Empty;
                 Controls.Add(page);
