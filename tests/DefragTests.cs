@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using ComponentFactory.Krypton.Toolkit;
@@ -27,15 +28,20 @@ namespace RegistryDr.Tests
             Exception error = null;
             var thread = new Thread(() =>
             {
+                // Mono's WindowsFormsSynchronizationContext posts (BackgroundWorker's completion too) through one
+                // static control, made on the process's first UI thread; for this run it is one of this thread.
+                FieldInfo post = typeof(WindowsFormsSynchronizationContext).GetField("invoke_control", BindingFlags.NonPublic | BindingFlags.Static);
+                object previous = post?.GetValue(null);
+                var invoker = new Control();
+                invoker.CreateControl();
+                post?.SetValue(null, invoker);
                 try
                 {
                     Form main = create();
                     var seen = new HashSet<Form> { main };
                     var timer = new System.Windows.Forms.Timer { Interval = 50 };
-                    main.Shown += (s, e) => Console.Error.WriteLine("DBG shown " + main);
                     timer.Tick += (s, e) =>
                     {
-                        Console.Error.WriteLine("DBG tick " + Application.OpenForms.Count);
                         foreach (Form form in Application.OpenForms.Cast<Form>().Where(seen.Add).ToList())
                             onOther(form);
                     };
@@ -46,6 +52,11 @@ namespace RegistryDr.Tests
                 catch (Exception ex)
                 {
                     error = ex;
+                }
+                finally
+                {
+                    post?.SetValue(null, previous);
+                    invoker.Dispose();
                 }
             }) { IsBackground = true };
             thread.SetApartmentState(ApartmentState.STA);
@@ -112,7 +123,6 @@ namespace RegistryDr.Tests
                 var others = new List<Form>();
                 RunUi(() => new DefragScan(), form =>
                 {
-                    Console.Error.WriteLine("DBG scan other " + form.GetType());
                     if (!(form is DefragFix))
                     {
                         others.Add(form);
