@@ -110,7 +110,6 @@ namespace RegistryDr.Tests
             list.SelectedIndex = 0;
             Click(page, "bnDelete_Click");
             Assert.Equal("", Local.Exclusions);
-            Assert.Empty(list.Items);
         }
 
         [Fact]

@@ -45,9 +45,10 @@ namespace RegCleaner
         public void UpdateValues()
         {
             ListExclusions();
+            bnDelete.Enabled = (excList.Items.Count != 0);
             cSkipEmpty.Checked = Local.SkipEmpty;
             // Setting Checked raises CheckedChanged, which writes the same value back to Local.
-            cSkipRemovable.Checked = !Local.ScanRemovable;
+            cSkipRemovable.Checked = Local.ScanRemovable;
         }
 
         private void ListExclusions()
@@ -56,15 +57,14 @@ namespace RegCleaner
 
             string exclusions = Local.Exclusions;
             // StringSplitOptions.None keeps empty pieces, so adjacent separators appear as blank
-            // rows; an empty setting lists nothing.
-            string[] array = exclusions.Length == 0 ? new string[0] : exclusions.Split(new[] {Local.ExclusionSeparator}, StringSplitOptions.None);
+            // rows.
+            string[] array = exclusions.Split(new[] {Local.ExclusionSeparator}, StringSplitOptions.None);
 
             foreach (string ex in array)
             {
                 KryptonListItem item = new KryptonListItem(ex);
                 excList.Items.Add(item);
             }
-            bnDelete.Enabled = (excList.Items.Count != 0);
         }
 
         private void bnAdd_Click(object sender, EventArgs e)
@@ -113,7 +113,7 @@ namespace RegCleaner
 
         private void cSkipRemovable_CheckedChanged(object sender, EventArgs e)
         {
-            Local.ScanRemovable = !cSkipRemovable.Checked;
+            Local.ScanRemovable = cSkipRemovable.Checked;
         }
 
         private void cSkipEmpty_CheckedChanged(object sender, EventArgs e)
