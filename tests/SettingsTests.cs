@@ -6,6 +6,7 @@ using System.Windows.Forms;
 using ComponentFactory.Krypton.Toolkit;
 using Microsoft.Win32;
 using Microsoft.Win32.TaskScheduler;
+using Helper;
 using RegCleaner;
 using RegCleaner.Translation;
 using Setup;
@@ -160,6 +161,9 @@ namespace RegistryDr.Tests
             var general = new SettingsGeneral();
             general.UpdateValues();
             Field<KryptonRadioButton>(general, "rbTray").Checked = true;
+            // With no errors left the close asks nothing (ClosingSplash is the fix tests' part).
+            var errors = File.Exists(Common.XmlErrorsPath) ? File.ReadAllText(Common.XmlErrorsPath) : null;
+            Common.DeleteErrorsFile();
             using (var form = new BaseForm())
             {
                 var setup = new LabelSetup(form.ClientSize, null);
@@ -174,6 +178,8 @@ namespace RegistryDr.Tests
                 form.ClickTab(close);
                 Assert.True(form.IsDisposed);
             }
+            if (errors != null)
+                File.WriteAllText(Common.XmlErrorsPath, errors);
         }
     }
 }
