@@ -125,7 +125,6 @@ namespace RegistryDr.Tests
                 { "Binary", Tuple.Create((object) Enumerable.Range(0, 60).Select(i => (byte) i).ToArray(), RegistryValueKind.Binary) },
             };
             string[] before = Directory.GetFiles(Common.DocumentsFolder, "*.reg");
-            string file = null;
             try
             {
                 using (RegistryKey key = Registry.CurrentUser.CreateSubKey(TestKey + @"\Child"))
@@ -136,7 +135,7 @@ namespace RegistryDr.Tests
                 var texts = RunUi(() => Host(page = new Backup()), () =>
                 {
                     Click(page, "bnFullBackup");
-                    file = Directory.GetFiles(Common.DocumentsFolder, "*.reg").Except(before).Single();
+                    string file = Directory.GetFiles(Common.DocumentsFolder, "*.reg").Except(before).Single();
                     Registry.CurrentUser.DeleteSubKeyTree(TestKey);
                     Select(page, file);
                     Click(page, "bnRestore");
@@ -153,8 +152,8 @@ namespace RegistryDr.Tests
             finally
             {
                 Registry.CurrentUser.DeleteSubKeyTree(TestKey, false);
-                if (file != null)
-                    File.Delete(file);
+                foreach (string made in Directory.GetFiles(Common.DocumentsFolder, "*.reg").Except(before))
+                    File.Delete(made);
             }
         }
 
