@@ -29,7 +29,7 @@ namespace RegistryDr.Tests
             var thread = new Thread(() =>
             {
                 // Mono's WindowsFormsSynchronizationContext posts (BackgroundWorker's completion too) through one
-                // static control, made on the process's first UI thread; for this run it is one of this thread.
+                // static control, made on the process's first UI thread; for this run it is one made on this thread.
                 FieldInfo post = typeof(WindowsFormsSynchronizationContext).GetField("invoke_control", BindingFlags.NonPublic | BindingFlags.Static);
                 object previous = post?.GetValue(null);
                 var invoker = new Control();
@@ -106,6 +106,9 @@ namespace RegistryDr.Tests
                     Reg(string.Format("save \"HKLM\\{0}\\{1}\" \"{2}\" /y", TestKey, name, copy));
                     newSizes[name] = new FileInfo(copy).Length;
                 }
+                // A \Device path that maps to no drive (none do here) is measured as 0 and gets no copy.
+                hives[@"\REGISTRY\MACHINE\" + TestKey + @"\C"] = "C";
+                oldSizes["C"] = newSizes["C"] = 0;
 
                 using (var list = Registry.LocalMachine.CreateSubKey(HiveList))
                 {
@@ -115,7 +118,7 @@ namespace RegistryDr.Tests
                         list.DeleteValue(name);
                     }
                     foreach (var hive in hives)
-                        list.SetValue(hive.Key, Path.Combine(dir, hive.Value + ".hiv"));
+                        list.SetValue(hive.Key, hive.Value == "C" ? @"\Device\HarddiskVolume9\config\C" : Path.Combine(dir, hive.Value + ".hiv"));
                 }
 
                 List<DefragResults> results = null;

@@ -22,7 +22,7 @@ namespace RegCleaner
             foreach (DefragResults result in results)
             {
                 lbHives.Items.Add(new KryptonListItem(result.Name,
-                    string.Format("{0:N0} KB -> {1:N0} KB", result.OldSize / 1024, result.NewSize / 1024)) { Tag = result });
+                    string.Format("{0:N1} KB -> {1:N1} KB", result.OldSize / 1024.0, result.NewSize / 1024.0)) { Tag = result });
             }
 
             // The share of the hives' total size that the compact copies would save.
