@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Reflection;
-using System.Threading;
 using System.Windows.Forms;
 using ComponentFactory.Krypton.Toolkit;
 using Helper;
@@ -14,13 +13,6 @@ using Xunit;
 
 namespace RegistryDr.Tests
 {
-    /// <summary>A restore writes a whole-registry backup back, so these tests run while no other test does.</summary>
-    [CollectionDefinition("Backup", DisableParallelization = true)]
-    public class BackupCollection
-    {
-    }
-
-    [Collection("Backup")]
     public class BackupTests
     {
         const string TestKey = @"Software\RegistryDrTest\Backup";
@@ -35,53 +27,32 @@ namespace RegistryDr.Tests
         }
 
         /// <summary>
-        /// Makes the form on an STA thread and shows it, runs act once it is shown and closes it afterwards. Message
-        /// boxes that open meanwhile are answered Yes and their texts returned; the BackupReg dialog runs on.
+        /// Shows the form, runs act once it is shown and closes it afterwards. Message boxes that open meanwhile are
+        /// answered Yes and their texts returned; the BackupReg dialog runs on.
         /// </summary>
         static List<string> RunUi(Func<Form> create, Action act)
         {
             var texts = new List<string>();
             Exception error = null;
-            var thread = new Thread(() =>
+            UiThread.Run(() =>
             {
-                try
+                Form form = create();
+                form.Shown += (s, e) => form.BeginInvoke((Action) (() =>
                 {
-                    // Mono posts every BackgroundWorker completion through one static control, made on the first UI
-                    // thread of the process; it is made anew here so the completions come to this thread.
-                    var invoke = typeof(WindowsFormsSynchronizationContext).GetField("invoke_control", BindingFlags.NonPublic | BindingFlags.Static);
-                    var control = new Control();
-                    control.CreateControl();
-                    invoke?.SetValue(null, control);
-                    Form form = create();
-                    var timer = new System.Windows.Forms.Timer { Interval = 50 };
-                    timer.Tick += (s, e) =>
-                    {
-                        foreach (Form other in Application.OpenForms.Cast<Form>().Where(f => f != form && !f.InvokeRequired && !(f is BackupReg)).ToList())
-                        {
-                            // Mono's message box paints its text, which it keeps in this field.
-                            var text = other.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
-                            texts.Add((string) text?.GetValue(other) ?? other.Text);
-                            other.DialogResult = DialogResult.Yes;
-                        }
-                    };
-                    timer.Start();
-                    form.Shown += (s, e) => form.BeginInvoke((Action) (() =>
-                    {
-                        try { act(); }
-                        catch (Exception ex) { error = ex; }
-                        form.Close();
-                    }));
-                    Application.Run(form);
-                    timer.Dispose();
-                }
-                catch (Exception ex)
-                {
-                    error = ex;
-                }
-            }) { IsBackground = true };
-            thread.SetApartmentState(ApartmentState.STA);
-            thread.Start();
-            Assert.True(thread.Join(TimeSpan.FromSeconds(120)), "the form did not close");
+                    try { act(); }
+                    catch (Exception ex) { error = ex; }
+                    form.Close();
+                }));
+                return form;
+            }, other =>
+            {
+                if (other is BackupReg || other.InvokeRequired)
+                    return;
+                // Mono's message box paints its text, which it keeps in this field.
+                var text = other.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
+                texts.Add((string) text?.GetValue(other) ?? other.Text);
+                other.DialogResult = DialogResult.Yes;
+            });
             if (error != null)
                 throw error;
             return texts;

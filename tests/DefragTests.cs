@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
-using System.Reflection;
-using System.Threading;
 using System.Windows.Forms;
 using ComponentFactory.Krypton.Toolkit;
 using Microsoft.Win32;
@@ -18,53 +16,6 @@ namespace RegistryDr.Tests
     {
         const string HiveList = @"SYSTEM\CurrentControlSet\Control\hivelist";
         const string TestKey = @"SOFTWARE\RegistryDrTest\Defrag";
-
-        /// <summary>
-        /// Runs the form in an STA message loop until it closes; every other form that opens meanwhile is
-        /// handed to onOther once (which must close it).
-        /// </summary>
-        static void RunUi(Func<Form> create, Action<Form> onOther)
-        {
-            Exception error = null;
-            var thread = new Thread(() =>
-            {
-                // Mono's WindowsFormsSynchronizationContext posts (BackgroundWorker's completion too) through one
-                // static control, made on the process's first UI thread; for this run it is one made on this thread.
-                FieldInfo post = typeof(WindowsFormsSynchronizationContext).GetField("invoke_control", BindingFlags.NonPublic | BindingFlags.Static);
-                object previous = post?.GetValue(null);
-                var invoker = new Control();
-                invoker.CreateControl();
-                post?.SetValue(null, invoker);
-                try
-                {
-                    Form main = create();
-                    var seen = new HashSet<Form> { main };
-                    var timer = new System.Windows.Forms.Timer { Interval = 50 };
-                    timer.Tick += (s, e) =>
-                    {
-                        foreach (Form form in Application.OpenForms.Cast<Form>().Where(seen.Add).ToList())
-                            onOther(form);
-                    };
-                    timer.Start();
-                    Application.Run(main);
-                    timer.Dispose();
-                }
-                catch (Exception ex)
-                {
-                    error = ex;
-                }
-                finally
-                {
-                    post?.SetValue(null, previous);
-                    invoker.Dispose();
-                }
-            }) { IsBackground = true };
-            thread.SetApartmentState(ApartmentState.STA);
-            thread.Start();
-            Assert.True(thread.Join(TimeSpan.FromSeconds(120)), "the form did not close");
-            if (error != null)
-                throw error;
-        }
 
         static void Reg(string arguments)
         {
@@ -124,7 +75,7 @@ namespace RegistryDr.Tests
                 List<DefragResults> results = null;
                 string share = null;
                 var others = new List<Form>();
-                RunUi(() => new DefragScan(), form =>
+                UiThread.Run(() => new DefragScan(), form =>
                 {
                     if (!(form is DefragFix))
                     {
@@ -186,7 +137,7 @@ namespace RegistryDr.Tests
         {
             Assert.False(Local.Regged);
             var opened = new List<Form>();
-            RunUi(() =>
+            UiThread.Run(() =>
             {
                 var main = new BaseForm();
                 main.ShowPage(Page.Defrag, null, null);

@@ -111,8 +111,8 @@ namespace Helper
                         {
                             break;
                         }
-                        var path = xmlRegistry.CombinePath(row["basekey"].ToString(), row["subkey"].ToString());
-                        if (limit == int.MaxValue || !xmlRegistry.Exists(path, row["value"].ToString()))
+                        var key = new BadRegistryKey("", row["basekey"].ToString(), row["subkey"].ToString(), row["value"].ToString());
+                        if (limit == int.MaxValue || !xmlRegistry.Exists(key))
                         {
                             fixedRows.Add(row);
                         }

@@ -61,9 +61,7 @@ namespace ComponentFactory.Krypton.Toolkit
     public enum PaletteRelativeAlign
     {
         Inherit,
-        Near,
-        Center,
-        Far
+        Center
     }
 
     // Values.Text is the control's own Text.
@@ -122,6 +120,7 @@ namespace ComponentFactory.Krypton.Toolkit
             set { textH = value; changed(); }
         }
 
+        // Every label text is centred vertically, which Center asks for, so it is kept only.
         public PaletteRelativeAlign TextV
         {
             get { return textV; }
@@ -280,14 +279,6 @@ namespace ComponentFactory.Krypton.Toolkit
 
     internal static class PaintHelper
     {
-        public static ContentAlignment Alignment(PaletteRelativeAlign h, PaletteRelativeAlign v)
-        {
-            int column = h == PaletteRelativeAlign.Center ? 1 : h == PaletteRelativeAlign.Far ? 2 : 0;
-            int row = v == PaletteRelativeAlign.Near ? 0 : v == PaletteRelativeAlign.Far ? 2 : 1;
-            // ContentAlignment runs TopLeft = 1, TopCenter = 2, TopRight = 4, MiddleLeft = 16, ...
-            return (ContentAlignment)(1 << (row * 4 + column));
-        }
-
         public static void DrawImage(Graphics g, Image image, Rectangle rect, PaletteImageStyle style)
         {
             switch (style)
@@ -352,7 +343,7 @@ namespace ComponentFactory.Krypton.Toolkit
             {
                 ForeColor = text.Color1;
             }
-            TextAlign = PaintHelper.Alignment(text.TextH, text.TextV);
+            TextAlign = text.TextH == PaletteRelativeAlign.Center ? ContentAlignment.MiddleCenter : ContentAlignment.MiddleLeft;
         }
     }
 
@@ -676,11 +667,6 @@ namespace ComponentFactory.Krypton.Toolkit
 
     public class KryptonListItem
     {
-        public KryptonListItem()
-            : this("", "", null)
-        {
-        }
-
         public KryptonListItem(string shortText)
             : this(shortText, "", null)
         {

@@ -80,10 +80,6 @@ namespace Microsoft.Win32.TaskScheduler
         /// </summary>
         public Task RegisterTaskDefinition(string path, TaskDefinition definition)
         {
-            if (string.IsNullOrEmpty(path) || definition == null)
-                throw new ArgumentNullException(string.IsNullOrEmpty(path) ? "path" : "definition");
-            if (definition.Actions.Count == 0)
-                throw new ArgumentException("The task must have at least one action.");
             if (definition.Triggers.OfType<WeeklyTrigger>().Any(t => (t.DaysOfWeek & DaysOfTheWeek.AllDays) == 0))
                 throw new ArgumentException("The task XML contains a value which is incorrectly formatted or out of range: DaysOfWeek.");
             var task = new Task(path, definition);
@@ -132,11 +128,6 @@ namespace Microsoft.Win32.TaskScheduler
         internal TaskCollection(List<Task> tasks)
         {
             this.tasks = tasks;
-        }
-
-        public int Count
-        {
-            get { return tasks.Count; }
         }
 
         public IEnumerator<Task> GetEnumerator()
@@ -229,11 +220,6 @@ namespace Microsoft.Win32.TaskScheduler
     {
         private readonly List<Trigger> items = new List<Trigger>();
 
-        public int Count
-        {
-            get { return items.Count; }
-        }
-
         public Trigger Add(Trigger trigger)
         {
             items.Add(trigger);
@@ -263,13 +249,7 @@ namespace Microsoft.Win32.TaskScheduler
 
     public abstract class Trigger
     {
-        private DateTime startBoundary = DateTime.Now.AddTicks(-(DateTime.Now.Ticks % TimeSpan.TicksPerSecond));
-
-        public DateTime StartBoundary
-        {
-            get { return startBoundary; }
-            set { startBoundary = value; }
-        }
+        public DateTime StartBoundary { get; set; }
 
         protected string Time
         {
@@ -400,11 +380,6 @@ namespace Microsoft.Win32.TaskScheduler
     public sealed class ActionCollection : IEnumerable<Action>
     {
         private readonly List<Action> items = new List<Action>();
-
-        public int Count
-        {
-            get { return items.Count; }
-        }
 
         public Action Add(Action action)
         {

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using Helper;
 using Microsoft.Win32;
 using RegCleaner.Translation;
 
@@ -12,14 +13,6 @@ namespace RegCleaner
     /// </summary>
     public class ApplicationInfo : ScannerBase
     {
-        public delegate void CurrentScannedObject(string path);
-
-        public event CurrentScannedObject OnCurrentScannedObject;
-
-        public delegate bool StoreInvalidKey(string problem, string regPath, string valueName);
-
-        public event StoreInvalidKey OnStoreInvalidKey;
-
         private const string UninstallPath = @"SOFTWARE\Microsoft\Windows\CurrentVersion\Uninstall";
 
         public override string ScannerName
@@ -55,34 +48,30 @@ namespace RegCleaner
                     if (app == null)
                         continue;
                     installed.Add(name);
-                    OnCurrentScannedObject?.Invoke(app.Name);
+                    Scanning(app.Name);
 
                     if (app.ValueCount == 0 && app.SubKeyCount == 0)
                     {
                         if (!Local.SkipEmpty)
-                            OnStoreInvalidKey?.Invoke(Strings.ApplicationInfo_Scan_Invalid_reg_key, app.Name, "");
+                            Report(Strings.ApplicationInfo_Scan_Invalid_reg_key, app.Name, "");
                         continue;
                     }
                     // Such an entry is listed nowhere and cannot uninstall anything.
                     if (string.IsNullOrEmpty(app.GetValue("DisplayName") as string) &&
                         string.IsNullOrEmpty(app.GetValue("UninstallString") as string))
                     {
-                        OnStoreInvalidKey?.Invoke(Strings.ApplicationInfo_Scan_Invalid_reg_key, app.Name, "");
+                        Report(Strings.ApplicationInfo_Scan_Invalid_reg_key, app.Name, "");
                         continue;
                     }
 
-                    foreach (var valueName in new[] { "InstallLocation", "UninstallString", "DisplayIcon" })
+                    foreach (var valueName in new[] { "InstallLocation", "UninstallString" })
                     {
-                        var file = app.GetValue(valueName) as string;
-                        if (string.IsNullOrEmpty(file))
-                            continue;
-                        // An icon path may end in an icon index, e.g. "app.exe,0".
-                        var comma = file.LastIndexOf(',');
-                        if (valueName == "DisplayIcon" && comma > 0)
-                            file = file.Substring(0, comma);
-                        if (FileMissing(file))
-                            OnStoreInvalidKey?.Invoke(Strings.ApplicationInfo_Scan_Invalid_file, app.Name, valueName);
+                        if (FileMissing(app.GetValue(valueName) as string))
+                            Report(Strings.ApplicationInfo_Scan_Invalid_file, app.Name, valueName);
                     }
+                    var icon = app.GetValue("DisplayIcon") as string;
+                    if (!string.IsNullOrEmpty(icon) && !Common.IconExists(icon, Exclusion, ScanRemovable))
+                        Report(Strings.ApplicationInfo_Scan_Invalid_file, app.Name, "DisplayIcon");
                 }
             }
         }
@@ -99,9 +88,9 @@ namespace RegCleaner
                     Log("Scanning " + regKey.Name + " for obsolete cache entries");
                     foreach (var name in regKey.GetSubKeyNames())
                     {
-                        OnCurrentScannedObject?.Invoke(regKey.Name + @"\" + name);
+                        Scanning(regKey.Name + @"\" + name);
                         if (!installed.Contains(name))
-                            OnStoreInvalidKey?.Invoke(Strings.ApplicationInfo_checkARPCache_Obsolete_reg_key, regKey.Name + @"\" + name, "");
+                            Report(Strings.ApplicationInfo_checkARPCache_Obsolete_reg_key, regKey.Name + @"\" + name, "");
                     }
                 }
             }

@@ -9,14 +9,6 @@ namespace RegCleaner
     /// </summary>
     public class ApplicationPaths : ScannerBase
     {
-        public delegate void CurrentScannedObject(string path);
-
-        public event CurrentScannedObject OnCurrentScannedObject;
-
-        public delegate bool StoreInvalidKey(string problem, string regPath, string valueName);
-
-        public event StoreInvalidKey OnStoreInvalidKey;
-
         public override string ScannerName
         {
             get { return Strings.ApplicationPaths_ScannerName_Application_paths; }
@@ -54,11 +46,11 @@ namespace RegCleaner
                 {
                     if (app == null)
                         continue;
-                    OnCurrentScannedObject?.Invoke(app.Name);
+                    Scanning(app.Name);
                     var file = app.GetValue("") as string;
                     var empty = app.ValueCount == 0 && app.SubKeyCount == 0;
                     if ((empty && !Local.SkipEmpty) || FileMissing(file))
-                        OnStoreInvalidKey?.Invoke(Strings.ApplicationPaths_ScanAppPaths_Invalid_registry_key, app.Name, "");
+                        Report(Strings.ApplicationPaths_ScanAppPaths_Invalid_registry_key, app.Name, "");
                 }
             }
         }
@@ -68,9 +60,9 @@ namespace RegCleaner
             Log("Scanning " + regKey.Name + " for missing installation folders");
             foreach (var folder in regKey.GetValueNames())
             {
-                OnCurrentScannedObject?.Invoke(folder);
+                Scanning(folder);
                 if (FileMissing(folder))
-                    OnStoreInvalidKey?.Invoke(Strings.ApplicationPaths_ScanInstallFolders_Invalid_file, regKey.Name, folder);
+                    Report(Strings.ApplicationPaths_ScanInstallFolders_Invalid_file, regKey.Name, folder);
             }
         }
     }

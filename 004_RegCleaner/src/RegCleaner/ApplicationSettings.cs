@@ -12,14 +12,6 @@ namespace RegCleaner
     /// </summary>
     public class ApplicationSettings : ScannerBase
     {
-        public delegate void CurrentScannedObject(string path);
-
-        public event CurrentScannedObject OnCurrentScannedObject;
-
-        public delegate bool StoreInvalidKey(string problem, string regPath, string valueName);
-
-        public event StoreInvalidKey OnStoreInvalidKey;
-
         /// <summary>
         /// Keys other scanners cover or the system keeps.
         /// </summary>
@@ -62,9 +54,9 @@ namespace RegCleaner
                 {
                     if (subKey == null)
                         continue;
-                    OnCurrentScannedObject?.Invoke(subKey.Name);
+                    Scanning(subKey.Name);
                     if (subKey.ValueCount == 0 && subKey.SubKeyCount == 0)
-                        OnStoreInvalidKey?.Invoke(Strings.ApplicationSettings_ScanRegistryKey_No_reg_key, subKey.Name, "");
+                        Report(Strings.ApplicationSettings_ScanRegistryKey_No_reg_key, subKey.Name, "");
                     else if (depth > 1)
                         ScanRegistryKey(subKey, depth - 1);
                 }

@@ -113,7 +113,10 @@ namespace RegCleaner
             return done;
         }
 
-        private static bool RunReg(string arguments)
+        /// <summary>
+        /// Runs reg.exe with the arguments; true when it exits with 0, else its error is logged.
+        /// </summary>
+        internal static bool RunReg(string arguments)
         {
             ProcessStartInfo info = new ProcessStartInfo("reg.exe", arguments) { UseShellExecute = false, CreateNoWindow = true, RedirectStandardError = true };
             try

@@ -16,9 +16,10 @@ namespace RegCleaner
     public partial class BaseForm
     {
         /// <summary>
-        /// The languages the resources hold.
+        /// The culture names of the languages the resources hold, in the order the help menu and the General
+        /// subpage list them.
         /// </summary>
-        private static readonly string[] Languages = { "en" };
+        internal static readonly string[] Languages = { "en" };
 
         internal static Version ProgramVersion
         {

@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using Helper;
-using RegCleaner.Properties;
 using RegCleaner.Translation;
 
 namespace RegCleaner
@@ -33,9 +32,7 @@ namespace RegCleaner
 
             lbErrors.Text = errors < 0 ? Strings.ClosingSplash_ClosingSplash_UNKNOWN : errors.ToString();
             lbStatus.Text = errors > 0 ? Strings.ClosingSplash_ClosingSplash_DANGER : Strings.ClosingSplash_ClosingSplash_UNKNOWN;
-            // One meter step for every 20 errors, as on the Home page.
-            var meters = new[] { Resources.meter1, Resources.meter2, Resources.meter3, Resources.meter4, Resources.meter5, Resources.meter6 };
-            pbMeter.Image = meters[Math.Max(0, Math.Min(5, errors / 20))];
+            pbMeter.Image = ErrorView.Meter(errors);
         }
 
         private void bnPurchase_Click(object sender, EventArgs e)

@@ -37,11 +37,8 @@ namespace RegCleaner
             bnOptimize.Enabled = false;
             Cursor = Cursors.WaitCursor;
 
-            if (Optimizer.RegistryHives != null)
-            {
-                foreach (Hive hive in Optimizer.RegistryHives)
-                    hive.CompactHive();
-            }
+            foreach (Hive hive in Optimizer.RegistryHives)
+                hive.CompactHive();
 
             Cursor = Cursors.Default;
             Close();

@@ -67,11 +67,6 @@ namespace RegCleaner
             get { return _model; }
         }
 
-        internal bool IsScanning
-        {
-            get { return scanWorker.IsBusy; }
-        }
-
         #endregion Properties
 
         #region Public Methods
@@ -149,78 +144,42 @@ namespace RegCleaner
         {
             var scanners = new List<ScannerBase>();
             if (Local.VirtualDevices)
-            {
-                var s = new SystemDrivers();
-                s.OnCurrentScannedObject += ShowScannedObject;
-                s.OnStoreInvalidKey += (problem, path, value) => StoreInvalidKey(s, problem, path, value);
-                scanners.Add(s);
-            }
+                scanners.Add(new SystemDrivers());
             if (Local.SystemFonts)
-            {
-                var s = new WindowsFonts();
-                s.OnCurrentScannedObject += ShowScannedObject;
-                s.OnStoreInvalidKey += (problem, path, value) => StoreInvalidKey(s, problem, path, value);
-                scanners.Add(s);
-            }
+                scanners.Add(new WindowsFonts());
             if (Local.SystemHelp)
-            {
-                var s = new WindowsHelpFiles();
-                s.OnCurrentScannedObject += ShowScannedObject;
-                s.OnStoreInvalidKey += (problem, path, value) => StoreInvalidKey(s, problem, path, value);
-                scanners.Add(s);
-            }
+                scanners.Add(new WindowsHelpFiles());
             if (Local.ControlScan)
-            {
-                var s = new ActivexComObjects();
-                s.OnCurrentScannedObject += ShowScannedObject;
-                s.OnStoreInvalidKey += (problem, path, value) => StoreInvalidKey(s, problem, path, value);
-                scanners.Add(s);
-            }
+                scanners.Add(new ActivexComObjects());
             if (Local.SharedLibraries)
-            {
-                var s = new SharedDLLs();
-                s.OnCurrentScannedObject += ShowScannedObject;
-                s.OnStoreInvalidKey += (problem, path, value) => StoreInvalidKey(s, problem, path, value);
-                scanners.Add(s);
-            }
+                scanners.Add(new SharedDLLs());
             if (Local.HistoryStart || Local.MRU)
-            {
-                var s = new RecentDocs();
-                s.OnCurrentScannedObject += ShowScannedObject;
-                s.OnStoreInvalidKey += (problem, path, value) => StoreInvalidKey(s, problem, path, value);
-                scanners.Add(s);
-            }
+                scanners.Add(new RecentDocs());
             if (Local.UserScan)
             {
-                var s = new ApplicationSettings();
-                s.OnCurrentScannedObject += ShowScannedObject;
-                s.OnStoreInvalidKey += (problem, path, value) => StoreInvalidKey(s, problem, path, value);
-                scanners.Add(s);
-                var w = new WindowsSounds();
-                w.OnCurrentScannedObject += ShowScannedObject;
-                w.OnStoreInvalidKey += (problem, path, value) => StoreInvalidKey(w, problem, path, value);
-                scanners.Add(w);
+                scanners.Add(new ApplicationSettings());
+                scanners.Add(new WindowsSounds());
             }
             if (Local.SystemSoft)
-            {
-                var s = new ApplicationPaths();
-                s.OnCurrentScannedObject += ShowScannedObject;
-                s.OnStoreInvalidKey += (problem, path, value) => StoreInvalidKey(s, problem, path, value);
-                scanners.Add(s);
-            }
+                scanners.Add(new ApplicationPaths());
             if (Local.InstallationStrings)
-            {
-                var s = new ApplicationInfo();
-                s.OnCurrentScannedObject += ShowScannedObject;
-                s.OnStoreInvalidKey += (problem, path, value) => StoreInvalidKey(s, problem, path, value);
-                scanners.Add(s);
-            }
+                scanners.Add(new ApplicationInfo());
             if (Local.StartupEnt)
+                scanners.Add(new StartupFiles());
+
+            foreach (var scanner in scanners)
             {
-                var s = new StartupFiles();
-                s.OnCurrentScannedObject += ShowScannedObject;
-                s.OnStoreInvalidKey += (problem, path, value) => StoreInvalidKey(s, problem, path, value);
-                scanners.Add(s);
+                if (scanner is ActivexComObjects com)
+                {
+                    // Its own events hide ScannerBase's, so it is joined through its own type.
+                    com.OnCurrentScannedObject += ShowScannedObject;
+                    com.OnStoreInvalidKey += (problem, path, value) => StoreInvalidKey(com, problem, path, value);
+                }
+                else
+                {
+                    scanner.OnCurrentScannedObject += ShowScannedObject;
+                    scanner.OnStoreInvalidKey += (problem, path, value) => StoreInvalidKey(scanner, problem, path, value);
+                }
             }
             return scanners;
         }
@@ -317,8 +276,8 @@ namespace RegCleaner
 
         /// <summary>
         /// Files one reported problem under its scanner's section, unless its key is excluded or
-        /// the same problem was reported for it already (one entry can be visible under two roots).
-        /// The path is split into its root key and the rest.
+        /// the same problem was reported for the same key and value already. The path is split
+        /// into its root key and the rest.
         /// </summary>
         private bool StoreInvalidKey(ScannerBase scanner, string problem, string regPath, string valueName)
         {
@@ -367,7 +326,7 @@ namespace RegCleaner
         /// Writes the errors file: a DataSet whose first table's one row holds the four counts and
         /// the time of the scan.
         /// </summary>
-        public static void SaveErrorsFile(int system, int com, int user, int startup)
+        private static void SaveErrorsFile(int system, int com, int user, int startup)
         {
             var ds = new DataSet("errors");
             var table = ds.Tables.Add("scan");
@@ -467,11 +426,21 @@ namespace RegCleaner
 
         private static TreeNode KeyNode(BadRegistryKey key)
         {
-            var text = key.Problem + ": " + key.RegistryKeyPath + (string.IsNullOrEmpty(key.ValueName) ? "" : " (" + key.ValueName + ")");
-            return new TreeNode(text) { Tag = key, Checked = key.CheckState == CheckState.Checked };
+            return new TreeNode(key.Problem + ": " + Details(key)) { Tag = key, Checked = key.CheckState == CheckState.Checked };
         }
 
-        private static Image Meter(int errors)
+        /// <summary>
+        /// The key path, and the value name in brackets when there is one.
+        /// </summary>
+        internal static string Details(BadRegistryKey key)
+        {
+            return key.RegistryKeyPath + (string.IsNullOrEmpty(key.ValueName) ? "" : " (" + key.ValueName + ")");
+        }
+
+        /// <summary>
+        /// One meter step for every 20 errors.
+        /// </summary>
+        internal static Image Meter(int errors)
         {
             if (errors < 20)
                 return Resources.meter1;

@@ -1,6 +1,4 @@
 using System;
-using System.ComponentModel;
-using System.Diagnostics;
 using System.IO;
 using System.Runtime.InteropServices;
 using System.Text;
@@ -45,7 +43,7 @@ namespace RegCleaner
             OldHiveSize = NewHiveSize = new FileInfo(file).Length;
 
             string copy = Path.GetTempFileName();
-            if (RunReg(string.Format("save \"{0}\" \"{1}\" /y", RegKeyName, copy)) && new FileInfo(copy).Length > 0)
+            if (BackupReg.RunReg(string.Format("save \"{0}\" \"{1}\" /y", RegKeyName, copy)) && new FileInfo(copy).Length > 0)
             {
                 _compactCopy = copy;
                 NewHiveSize = new FileInfo(copy).Length;
@@ -64,7 +62,7 @@ namespace RegCleaner
             if (_compactCopy == null)
                 return;
 
-            RunReg(string.Format("restore \"{0}\" \"{1}\"", RegKeyName, _compactCopy));
+            BackupReg.RunReg(string.Format("restore \"{0}\" \"{1}\"", RegKeyName, _compactCopy));
             File.Delete(_compactCopy);
             _compactCopy = null;
         }
@@ -84,23 +82,6 @@ namespace RegCleaner
                 if (RegistryHivePath.StartsWith(user, StringComparison.OrdinalIgnoreCase))
                     return @"HKU\" + RegistryHivePath.Substring(user.Length);
                 return RegistryHivePath;
-            }
-        }
-
-        private static bool RunReg(string arguments)
-        {
-            var info = new ProcessStartInfo("reg", arguments) { UseShellExecute = false, CreateNoWindow = true };
-            try
-            {
-                using (Process reg = Process.Start(info))
-                {
-                    reg.WaitForExit();
-                    return reg.ExitCode == 0;
-                }
-            }
-            catch (Win32Exception)
-            {
-                return false;
             }
         }
 

@@ -1,4 +1,3 @@
-using System;
 using System.Reflection;
 using Microsoft.Win32;
 using Setup;
@@ -18,8 +17,8 @@ namespace RegCleaner
         /// </summary>
         public static bool CloseToTray
         {
-            get { return Convert.ToString(Get("CloseToTray", "0")) == "1"; }
-            set { Set("CloseToTray", value ? "1" : "0"); }
+            get { return GetFlag("CloseToTray", false); }
+            set { SetFlag("CloseToTray", value); }
         }
 
         /// <summary>

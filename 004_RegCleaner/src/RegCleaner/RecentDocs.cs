@@ -11,14 +11,6 @@ namespace RegCleaner
     /// </summary>
     public class RecentDocs : ScannerBase
     {
-        public delegate void CurrentScannedObject(string path);
-
-        public event CurrentScannedObject OnCurrentScannedObject;
-
-        public delegate bool StoreInvalidKey(string problem, string regPath, string valueName);
-
-        public event StoreInvalidKey OnStoreInvalidKey;
-
         private static readonly string[] MuiCacheKeys =
         {
             @"Software\Classes\Local Settings\Software\Microsoft\Windows\Shell\MuiCache",
@@ -89,9 +81,9 @@ namespace RegCleaner
                 }
                 if (!LooksLikePath(file))
                     continue;
-                OnCurrentScannedObject?.Invoke(file);
+                Scanning(file);
                 if (FileMissing(file))
-                    OnStoreInvalidKey?.Invoke(Strings.RecentDocs_ScanMUICache_Invalid_file, regKey.Name, name);
+                    Report(Strings.RecentDocs_ScanMUICache_Invalid_file, regKey.Name, name);
             }
         }
 
@@ -101,7 +93,7 @@ namespace RegCleaner
         /// </summary>
         private void EnumMRUList(RegistryKey regKey)
         {
-            OnCurrentScannedObject?.Invoke(regKey.Name);
+            Scanning(regKey.Name);
 
             var mruList = regKey.GetValue("MRUList") as string;
             if (mruList != null)
@@ -110,7 +102,7 @@ namespace RegCleaner
                 {
                     if (regKey.GetValue(entry.ToString()) == null)
                     {
-                        OnStoreInvalidKey?.Invoke(Strings.RecentDocs_EnumMRUList_Invalid_reg_key, regKey.Name, "MRUList");
+                        Report(Strings.RecentDocs_EnumMRUList_Invalid_reg_key, regKey.Name, "MRUList");
                         break;
                     }
                 }
@@ -126,7 +118,7 @@ namespace RegCleaner
                         break;
                     if (regKey.GetValue(entry.ToString()) == null)
                     {
-                        OnStoreInvalidKey?.Invoke(Strings.RecentDocs_EnumMRUList_Invalid_reg_key, regKey.Name, "MRUListEx");
+                        Report(Strings.RecentDocs_EnumMRUList_Invalid_reg_key, regKey.Name, "MRUListEx");
                         break;
                     }
                 }
@@ -141,7 +133,7 @@ namespace RegCleaner
                 if (path.EndsWith(@"\1"))
                     path = path.Substring(0, path.Length - 2);
                 if (FileMissing(path))
-                    OnStoreInvalidKey?.Invoke(Strings.RecentDocs_EnumMRUList_Invalid_reg_key, regKey.Name, name);
+                    Report(Strings.RecentDocs_EnumMRUList_Invalid_reg_key, regKey.Name, name);
             }
 
             foreach (var name in regKey.GetSubKeyNames())

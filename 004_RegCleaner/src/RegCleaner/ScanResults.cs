@@ -33,8 +33,7 @@ namespace RegCleaner
                 {
                     foreach (var key in section.Nodes)
                     {
-                        var details = key.RegistryKeyPath + (string.IsNullOrEmpty(key.ValueName) ? "" : " (" + key.ValueName + ")");
-                        lvErrors.Items.Add(new ListViewItem(new[] { section.SectionName, key.Problem, details }) { Tag = key });
+                        lvErrors.Items.Add(new ListViewItem(new[] { section.SectionName, key.Problem, ErrorView.Details(key) }) { Tag = key });
                     }
                 }
             }

@@ -8,15 +8,30 @@ using Microsoft.Win32;
 namespace RegCleaner
 {
     /// <summary>
-    /// The base of the registry scanners. Each scanner declares its own OnCurrentScannedObject and
-    /// OnStoreInvalidKey events and raises them as it walks its area; the scan page subscribes to
-    /// both before Scan runs and files each reported problem under RootNode.
+    /// The base of the registry scanners. A scanner raises OnCurrentScannedObject and
+    /// OnStoreInvalidKey as it walks its area; the scan page subscribes to both before Scan runs
+    /// and files each reported problem under RootNode. ActivexComObjects declares both events
+    /// again itself, hiding these, so it must be subscribed to as an ActivexComObjects.
     /// </summary>
     public abstract class ScannerBase
     {
         private BadRegistryKey _rootNode;
         private string _exclusion;
         private bool? _scanRemovable;
+
+        /// <summary>
+        /// Receives the path or name of the entry being checked, for progress display.
+        /// </summary>
+        public delegate void CurrentScannedObject(string path);
+
+        public event CurrentScannedObject OnCurrentScannedObject;
+
+        /// <summary>
+        /// An empty value name means the report is about the key itself.
+        /// </summary>
+        public delegate bool StoreInvalidKey(string problem, string regPath, string valueName);
+
+        public event StoreInvalidKey OnStoreInvalidKey;
 
         /// <summary>
         /// The section name shown in the error tree.
@@ -41,13 +56,11 @@ namespace RegCleaner
         public string Exclusion
         {
             get { return _exclusion ?? (_exclusion = Local.Exclusions); }
-            set { _exclusion = value; }
         }
 
         public bool ScanRemovable
         {
             get { return (_scanRemovable ?? (_scanRemovable = Local.ScanRemovable)).Value; }
-            set { _scanRemovable = value; }
         }
 
         /// <summary>
@@ -73,6 +86,16 @@ namespace RegCleaner
             if (Common.IsOnIgnoreList(regPath, Exclusion))
                 return true;
             return !string.IsNullOrEmpty(valueName) && Common.IsOnIgnoreList(regPath + @"\" + valueName, Exclusion);
+        }
+
+        protected void Scanning(string path)
+        {
+            OnCurrentScannedObject?.Invoke(path);
+        }
+
+        protected void Report(string problem, string regPath, string valueName)
+        {
+            OnStoreInvalidKey?.Invoke(problem, regPath, valueName);
         }
 
         protected void Log(string message)

@@ -11,11 +11,6 @@ namespace RegCleaner
     /// </summary>
     public partial class SettingsGeneral : UserControl
     {
-        /// <summary>
-        /// Culture names in the order of the language list; English is the one the resources hold.
-        /// </summary>
-        private static readonly string[] Languages = {"en"};
-
         public SettingsGeneral()
         {
             // The culture must be set before InitializeComponent, because the designer code reads
@@ -28,7 +23,7 @@ namespace RegCleaner
 
         public void UpdateValues()
         {
-            cbLanguage.SelectedIndex = Math.Max(0, Array.IndexOf(Languages, Local.Language));
+            cbLanguage.SelectedIndex = Math.Max(0, Array.IndexOf(BaseForm.Languages, Local.Language));
             cStartup.Checked = Local.RunAtStartup;
             rbTray.Checked = Local.CloseToTray;
             rbExit.Checked = !Local.CloseToTray;
@@ -78,7 +73,7 @@ namespace RegCleaner
         private void cbLanguage_SelectedIndexChanged(object sender, EventArgs e)
         {
             if (cbLanguage.SelectedIndex >= 0)
-                Local.Language = Languages[cbLanguage.SelectedIndex];
+                Local.Language = BaseForm.Languages[cbLanguage.SelectedIndex];
         }
 
         private void cStartup_CheckedChanged(object sender, EventArgs e)

@@ -9,14 +9,6 @@ namespace RegCleaner
     /// </summary>
     public class SharedDLLs : ScannerBase
     {
-        public delegate void CurrentScannedObject(string path);
-
-        public event CurrentScannedObject OnCurrentScannedObject;
-
-        public delegate bool StoreInvalidKey(string problem, string regPath, string valueName);
-
-        public event StoreInvalidKey OnStoreInvalidKey;
-
         public override string ScannerName
         {
             get { return Strings.SharedDLLs_ScannerName_Shared_DLLs; }
@@ -36,9 +28,9 @@ namespace RegCleaner
                     Log("Scanning " + regKey.Name + " for missing shared DLLs");
                     foreach (var file in regKey.GetValueNames())
                     {
-                        OnCurrentScannedObject?.Invoke(file);
+                        Scanning(file);
                         if (FileMissing(file))
-                            OnStoreInvalidKey?.Invoke(Strings.SharedDLLs_Scan_Invalid_file, regKey.Name, file);
+                            Report(Strings.SharedDLLs_Scan_Invalid_file, regKey.Name, file);
                     }
                 }
             }

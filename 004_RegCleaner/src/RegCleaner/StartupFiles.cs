@@ -9,14 +9,6 @@ namespace RegCleaner
     /// </summary>
     public class StartupFiles : ScannerBase
     {
-        public delegate void CurrentScannedObject(string path);
-
-        public event CurrentScannedObject OnCurrentScannedObject;
-
-        public delegate bool StoreInvalidKey(string problem, string regPath, string valueName);
-
-        public event StoreInvalidKey OnStoreInvalidKey;
-
         private static readonly string[] RunKeys =
         {
             @"SOFTWARE\Microsoft\Windows\CurrentVersion\Run",
@@ -58,10 +50,10 @@ namespace RegCleaner
                 var command = regKey.GetValue(name) as string;
                 if (string.IsNullOrEmpty(command))
                     continue;
-                OnCurrentScannedObject?.Invoke(command);
+                Scanning(command);
                 // RunOnce commands may carry a '!' or '*' prefix that is no part of the file.
                 if (FileMissing(command.TrimStart('!', '*')))
-                    OnStoreInvalidKey?.Invoke(Strings.StartupFiles_checkAutoRun_Invalid_file, regKey.Name, name);
+                    Report(Strings.StartupFiles_checkAutoRun_Invalid_file, regKey.Name, name);
             }
         }
     }

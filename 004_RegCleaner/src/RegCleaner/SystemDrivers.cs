@@ -10,14 +10,6 @@ namespace RegCleaner
     /// </summary>
     public class SystemDrivers : ScannerBase
     {
-        public delegate void CurrentScannedObject(string path);
-
-        public event CurrentScannedObject OnCurrentScannedObject;
-
-        public delegate bool StoreInvalidKey(string problem, string regPath, string valueName);
-
-        public event StoreInvalidKey OnStoreInvalidKey;
-
         public override string ScannerName
         {
             get { return Strings.SystemDrivers_ScannerName_System_drivers; }
@@ -40,9 +32,9 @@ namespace RegCleaner
                         var file = regKey.GetValue(name) as string;
                         if (string.IsNullOrEmpty(file))
                             continue;
-                        OnCurrentScannedObject?.Invoke(file);
+                        Scanning(file);
                         if (FileMissing(InFolder(file, Environment.SystemDirectory)))
-                            OnStoreInvalidKey?.Invoke(Strings.SystemDrivers_Scan_Invalid_file, regKey.Name, name);
+                            Report(Strings.SystemDrivers_Scan_Invalid_file, regKey.Name, name);
                     }
                 }
             }

@@ -10,14 +10,6 @@ namespace RegCleaner
     /// </summary>
     public class WindowsFonts : ScannerBase
     {
-        public delegate void CurrentScannedObject(string path);
-
-        public event CurrentScannedObject OnCurrentScannedObject;
-
-        public delegate bool StoreInvalidKey(string problem, string regPath, string valueName);
-
-        public event StoreInvalidKey OnStoreInvalidKey;
-
         public override string ScannerName
         {
             get { return Strings.WindowsFonts_ScannerName_Windows_fonts; }
@@ -41,9 +33,9 @@ namespace RegCleaner
                         var file = regKey.GetValue(name) as string;
                         if (string.IsNullOrEmpty(file))
                             continue;
-                        OnCurrentScannedObject?.Invoke(file);
+                        Scanning(file);
                         if (FileMissing(InFolder(file, fonts)))
-                            OnStoreInvalidKey?.Invoke(Strings.WindowsFonts_Scan_Invalid_file, regKey.Name, name);
+                            Report(Strings.WindowsFonts_Scan_Invalid_file, regKey.Name, name);
                     }
                 }
             }

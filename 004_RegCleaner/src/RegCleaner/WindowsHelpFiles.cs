@@ -9,14 +9,6 @@ namespace RegCleaner
     /// </summary>
     public class WindowsHelpFiles : ScannerBase
     {
-        public delegate void CurrentScannedObject(string path);
-
-        public event CurrentScannedObject OnCurrentScannedObject;
-
-        public delegate bool StoreInvalidKey(string problem, string regPath, string valueName);
-
-        public event StoreInvalidKey OnStoreInvalidKey;
-
         public override string ScannerName
         {
             get { return Strings.WindowsHelpFiles_ScannerName_Windows_help_files; }
@@ -49,9 +41,9 @@ namespace RegCleaner
                 var folder = regKey.GetValue(name) as string;
                 if (string.IsNullOrEmpty(name) || string.IsNullOrEmpty(folder))
                     continue;
-                OnCurrentScannedObject?.Invoke(name);
+                Scanning(name);
                 if (FileMissing(InFolder(name, folder)))
-                    OnStoreInvalidKey?.Invoke(Strings.WindowsHelpFiles_CheckHelpFiles_Invalid_file, regKey.Name, name);
+                    Report(Strings.WindowsHelpFiles_CheckHelpFiles_Invalid_file, regKey.Name, name);
             }
         }
     }

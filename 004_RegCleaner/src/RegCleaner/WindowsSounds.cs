@@ -10,14 +10,6 @@ namespace RegCleaner
     /// </summary>
     public class WindowsSounds : ScannerBase
     {
-        public delegate void CurrentScannedObject(string path);
-
-        public event CurrentScannedObject OnCurrentScannedObject;
-
-        public delegate bool StoreInvalidKey(string problem, string regPath, string valueName);
-
-        public event StoreInvalidKey OnStoreInvalidKey;
-
         public override string ScannerName
         {
             get { return Strings.WindowsSounds_ScannerName_Windows_sounds; }
@@ -64,9 +56,9 @@ namespace RegCleaner
                     var file = schemeKey == null ? null : schemeKey.GetValue("") as string;
                     if (string.IsNullOrEmpty(file))
                         continue;
-                    OnCurrentScannedObject?.Invoke(file);
+                    Scanning(file);
                     if (FileMissing(InFolder(file, media)))
-                        OnStoreInvalidKey?.Invoke(Strings.WindowsSounds_ParseSoundKeys_Invalid_file, schemeKey.Name, "");
+                        Report(Strings.WindowsSounds_ParseSoundKeys_Invalid_file, schemeKey.Name, "");
                 }
             }
         }

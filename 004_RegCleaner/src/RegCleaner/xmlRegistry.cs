@@ -86,7 +86,7 @@ namespace RegCleaner
                     writer.WriteAttributeString("basekey", key.BaseRegKey ?? "");
                     writer.WriteAttributeString("subkey", key.SubRegKey ?? "");
                     writer.WriteAttributeString("value", key.ValueName ?? "");
-                    var path = KeyPath(key);
+                    var path = key.RegistryKeyPath;
                     using (var regKey = OpenKey(path, false))
                     {
                         if (regKey != null)
@@ -180,30 +180,20 @@ namespace RegCleaner
         {
             try
             {
-                var path = KeyPath(key);
                 if (!string.IsNullOrEmpty(key.ValueName))
                 {
-                    using (var regKey = OpenKey(path, true))
+                    using (var regKey = OpenKey(key.RegistryKeyPath, true))
                     {
                         regKey?.DeleteValue(key.ValueName, false);
                     }
                     return true;
                 }
-                var root = RootKey(path, out var subPath);
+                var root = RootKey(key.RegistryKeyPath, out var subPath);
                 if (root == null || subPath.Length == 0)
                 {
                     return false;
                 }
-                var slash = subPath.LastIndexOf('\\');
-                if (slash < 0)
-                {
-                    root.DeleteSubKeyTree(subPath, false);
-                    return true;
-                }
-                using (var parent = root.OpenSubKey(subPath.Substring(0, slash), true))
-                {
-                    parent?.DeleteSubKeyTree(subPath.Substring(slash + 1), false);
-                }
+                root.DeleteSubKeyTree(subPath, false);
                 return true;
             }
             catch (Exception ex)
@@ -213,32 +203,20 @@ namespace RegCleaner
             }
         }
 
-        internal static string KeyPath(BadRegistryKey key)
-        {
-            return CombinePath(key.BaseRegKey, key.SubRegKey);
-        }
-
-        internal static string CombinePath(string baseKey, string subKey)
-        {
-            var path = (baseKey ?? "").Trim().Trim('\\');
-            var sub = (subKey ?? "").Trim().Trim('\\');
-            return sub.Length == 0 ? path : path + @"\" + sub;
-        }
-
         /// <summary>
         /// True while the key (or its named value) is still in the registry.
         /// </summary>
-        internal static bool Exists(string path, string valueName)
+        internal static bool Exists(BadRegistryKey key)
         {
             try
             {
-                using (var regKey = OpenKey(path, false))
+                using (var regKey = OpenKey(key.RegistryKeyPath, false))
                 {
                     if (regKey == null)
                     {
                         return false;
                     }
-                    return string.IsNullOrEmpty(valueName) || regKey.GetValue(valueName) != null;
+                    return string.IsNullOrEmpty(key.ValueName) || regKey.GetValue(key.ValueName) != null;
                 }
             }
             catch (Exception)
@@ -250,7 +228,7 @@ namespace RegCleaner
         /// <summary>
         /// Opens a key from its full path ("HKEY_CURRENT_USER\Software\..."), or returns null.
         /// </summary>
-        internal static RegistryKey OpenKey(string path, bool writable)
+        private static RegistryKey OpenKey(string path, bool writable)
         {
             var root = RootKey(path, out var subPath);
             if (root == null)
