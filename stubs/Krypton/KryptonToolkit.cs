@@ -509,9 +509,12 @@ namespace ComponentFactory.Krypton.Toolkit
                 style = StateCommon.Back.ImageStyle;
             }
 
-            if (back.IsEmpty && image == null)
+            // Without a colour of its own the button shows the palette's face: the plain control
+            // colour, or a darker one under a back image, so that the light text drawn for the
+            // button's art stays readable where the image is blank.
+            if (back.IsEmpty)
             {
-                back = SystemColors.Control;
+                back = image == null ? SystemColors.Control : SystemColors.ControlDark;
             }
             if (!back.IsEmpty && back.A > 0)
             {
