@@ -50,25 +50,41 @@ namespace RegistryDr.Tests
             return parent.Controls.Find(name, true).Single().Text;
         }
 
+        /// <summary>
+        /// Left-clicks the caption of that name on the page shown now.
+        /// </summary>
+        static void ClickCaption(BaseForm form, string name)
+        {
+            var caption = form.CurrentPage.Controls.Find(name, true).Single();
+            typeof(Control).GetMethod("OnMouseClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                .Invoke(caption, new object[] { new MouseEventArgs(MouseButtons.Left, 1, 1, 1, 0) });
+        }
+
         [Fact]
-        public void MainWindowOpensOnHomeAndTabsSwitchPages()
+        public void MainWindowOpensOnHomeAndTabCaptionsSwitchPages()
         {
             using (var form = new BaseForm())
             {
                 Assert.IsType<Home>(form.CurrentPage);
-                var setup = new LabelSetup(form.ClientSize, null);
 
-                var scanTab = new System.Drawing.Point((setup.MainTabScanTl.X + setup.MainTabScanBr.X) / 2, (setup.MainTabScanTl.Y + setup.MainTabScanBr.Y) / 2);
-                form.ClickTab(new MouseEventArgs(MouseButtons.Left, 1, scanTab.X, scanTab.Y, 0));
+                ClickCaption(form, "l2");
                 Assert.IsType<ScanRegistry>(form.CurrentPage);
                 Assert.False(form.Controls.OfType<Home>().Single().Visible);
 
-                var backupTab = new System.Drawing.Point(setup.MainTabBackupTl.X + 5, setup.MainTabBackupTl.Y + 5);
-                form.ClickTab(new MouseEventArgs(MouseButtons.Left, 1, backupTab.X, backupTab.Y, 0));
+                ClickCaption(form, "l4");
                 Assert.IsType<Backup>(form.CurrentPage);
+                ClickCaption(form, "l1");
+                Assert.IsType<Home>(form.CurrentPage);
 
+                ClickCaption(form, "l3");
+                Assert.IsType<Defrag>(form.CurrentPage);
+
+                ClickCaption(form, "l5");
+                Assert.IsType<SettingsAreas>(form.CurrentPage);
                 form.ClickSubtab(Subpage.Schedule);
                 Assert.IsType<SettingsSchedule>(form.CurrentPage);
+                ClickCaption(form, "l1");
+                Assert.IsType<Home>(form.CurrentPage);
             }
         }
 

@@ -43,6 +43,7 @@ namespace RegCleaner
         private readonly Timer _moveTimer = new Timer { Interval = 15 };
         private Point _moveOffset;
         private Form _dim;
+        private static readonly Page[] Tabs = { Page.Home, Page.Scan, Page.Defrag, Page.Backup, Page.Settings, Page.Register };
 
         private readonly Home _home = new Home();
         private readonly ScanRegistry _scanRegistry = new ScanRegistry();
@@ -79,6 +80,13 @@ namespace RegCleaner
                 page.Visible = false;
                 page.Location = Point.Empty;
                 Controls.Add(page);
+                // The captions l1 to l6 across the top of a page are the main tabs.
+                for (var i = 0; i < Tabs.Length; i++)
+                {
+                    var tab = Tabs[i];
+                    foreach (var caption in page.Controls.Find("l" + (i + 1), true))
+                        caption.MouseClick += (sender, e) => { if (e.Button == MouseButtons.Left) ShowPage(tab, null, null); };
+                }
             }
             _home.BaseFrm = this;
             _scanRegistry.BaseFrm = this;
