@@ -129,6 +129,53 @@ namespace RegistryDr.Tests
         }
 
         [Fact]
+        public void FixThatFailsKeepsTheErrorsAndGoesBackToTheScanPage()
+        {
+            File.Delete(FixesFile);
+            DeleteMark();
+            Registry.SetValue(Base + @"\Bad", "Data", "x");
+            MainWindowTests.WriteErrorsFile(0, 0, 1, 0, DateTime.Now);
+            var section = new BadRegistryKey("section", "", "", "");
+            section.Nodes.Add(Bad(Base, "Bad", ""));
+            var model = new TreeModel();
+            model.Nodes.Add(section);
+
+            // A file where the backup folder should be makes the fix throw.
+            var backups = Common.BackupDir;
+            Directory.Move(backups, backups + "Saved");
+            File.WriteAllText(backups, "");
+            Control shown = null;
+            try
+            {
+                UiThread.Run(() =>
+                {
+                    var main = new BaseForm();
+                    main.Shown += (s, e) => main.BeginInvoke((Action) (() => main.FixErrors(model, true)));
+                    var poll = new Timer { Interval = 100 };
+                    poll.Tick += (s, e) =>
+                    {
+                        if (!(main.CurrentPage is ScanRegistry || main.CurrentPage is AfterFixReg))
+                            return;
+                        poll.Dispose();
+                        shown = main.CurrentPage;
+                        main.Dispose();
+                    };
+                    poll.Start();
+                    return main;
+                }, form => { });
+            }
+            finally
+            {
+                File.Delete(backups);
+                Directory.Move(backups + "Saved", backups);
+            }
+
+            Assert.IsType<ScanRegistry>(shown);
+            Assert.True(Exists("Bad"));
+            Assert.Equal(1, Common.SavedErrorsCount());
+        }
+
+        [Fact]
         public void AddFix50MarksTheFreeFixUsedAndFixRewritesTheErrorsFiles()
         {
             // The stand-in server keeps its fix records in fixes.txt; without a record and a mark the

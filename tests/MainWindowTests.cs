@@ -96,7 +96,14 @@ namespace RegistryDr.Tests
             home.UpdateValues();
             Assert.Equal("24", TextOf(home, "txHomeErrorsFound"));
             Assert.StartsWith("3", TextOf(home, "txHomeDaysAgo"));
-            Assert.NotNull(((PictureBox)home.Controls.Find("imgMeter", true).Single()).Image);
+            var meter = (PictureBox)home.Controls.Find("imgMeter", true).Single();
+            var image = meter.Image;
+            Assert.NotNull(image);
+
+            // Fewer than 20 errors set the lowest meter in place of the earlier one.
+            WriteErrorsFile(1, 2, 3, 0, DateTime.Now);
+            home.UpdateValues();
+            Assert.NotSame(image, meter.Image);
         }
 
         [Fact]

@@ -103,9 +103,9 @@ namespace bo
 
             try
             {
-                // The request stream is written but never closed before GetResponse.
-                var requestStream = request.GetRequestStream();
-                requestStream.Write(postBytes, 0, postBytes.Length);
+                // The request stream is written and closed before GetResponse.
+                using (var requestStream = request.GetRequestStream())
+                    requestStream.Write(postBytes, 0, postBytes.Length);
 
                 using (var response = request.GetResponse())
                     using (var responseStream = response.GetResponseStream())

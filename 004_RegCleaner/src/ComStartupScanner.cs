@@ -81,9 +81,10 @@ public sealed class ComStartupScanner : TaskBase
 
     public override void ScanComStartupEntries()
     {
+        RegistryKey key = null;
         try
         {
-            RegistryKey key = Registry.LocalMachine.OpenSubKey(@"Software\Microsoft\Windows\CurrentVersion\Run");
+            key = Registry.LocalMachine.OpenSubKey(@"Software\Microsoft\Windows\CurrentVersion\Run");
             if (key == null) return;
 
             Progress.AppendLog("Checking Com RUN");
@@ -105,8 +106,6 @@ public sealed class ComStartupScanner : TaskBase
 
                 _comStartupFound(LocalizedStrings.ComStartupLocation(), key.Name, registryValueName, MalType.Com);
             }
-
-            key.Close();
         }
         catch (SecurityException ex)
         {
@@ -118,6 +117,10 @@ public sealed class ComStartupScanner : TaskBase
         {
             Logger.WriteErrorLog(string.Format("Failed to Com RUN{0}", ex.Message));
             Console.WriteLine(ex.Message);
+        }
+        finally
+        {
+            if (key != null) key.Close();
         }
     }
 }

@@ -58,7 +58,8 @@ partial class OperationProgressForm
             {
                 Console.WriteLine(StringDecoder.xe(1062899042) + ex.Message);
                 logger.WriteLog(StringDecoder.xe(1062899020) + ex.Message);
-                Mutual.DeleteFile(output_file);
+                if (operation == Mutual.Operation.backup)
+                    Mutual.DeleteFile(output_file);
                 SetSucceeded(false);
             }
             finally

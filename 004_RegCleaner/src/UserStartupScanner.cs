@@ -83,7 +83,7 @@ public sealed class UserStartupScanner : TaskBase
     {
         try
         {
-            using (RegistryKey key = Registry.LocalMachine.OpenSubKey(@"Software\Microsoft\Windows\CurrentVersion\Run"))
+            using (RegistryKey key = Registry.CurrentUser.OpenSubKey(@"Software\Microsoft\Windows\CurrentVersion\Run"))
             {
                 if (key == null) return;
                 Progress.AppendLog("Checking Hkcu RUN");

@@ -330,6 +330,7 @@ namespace RegCleaner
                             {
                                 OnStoreInvalidKey(Strings.ActivexComObjects_ScanClasses_Missing_CLSID, clsid.ToString(), "");
                             }
+                            clsid.Close();
                         }
                     }
                 }
@@ -371,6 +372,7 @@ namespace RegCleaner
                         {
                             OnCurrentScannedObject(extension.ToString());
                             ValidateExplorerExt(extension);
+                            extension.Close();
                         }
                     }
                 }
@@ -391,6 +393,8 @@ namespace RegCleaner
                             OnCurrentScannedObject(fileext.ToString());
                             ValidateFileExt(fileext);
                         }
+                        if (fileext != null)
+                            fileext.Close();
                     }
                 }
             }
@@ -407,7 +411,8 @@ namespace RegCleaner
             bool appOk = false;
 
             //If user choice exists file is just ignored by explorer
-            if (regKey.OpenSubKey(@"UserChoice") != null) return;
+            using (Microsoft.Win32.RegistryKey userChoice = regKey.OpenSubKey(@"UserChoice"))
+                if (userChoice != null) return;
 
             using (Microsoft.Win32.RegistryKey openWithProgids = regKey.OpenSubKey(@"OpenWithProgids"))
             {
@@ -519,28 +524,31 @@ namespace RegCleaner
 
         /// <summary>
         /// True when InprocServer or InprocServer32 has a default value naming an existing file. A
-        /// null key, a missing subkey or an empty value counts as no server.
+        /// null key, a missing subkey or an empty value counts as no server. The key is closed here.
         /// </summary>
         private bool InprocServerExists(Microsoft.Win32.RegistryKey regKey, string exclusion, bool scanRemovable)
         {
-            if (regKey != null)
+            using (regKey)
             {
-                using (Microsoft.Win32.RegistryKey inproserver = regKey.OpenSubKey("InprocServer")) 
+                if (regKey != null)
                 {
-                    if (inproserver != null)
+                    using (Microsoft.Win32.RegistryKey inproserver = regKey.OpenSubKey("InprocServer")) 
                     {
-                        string file = inproserver.GetValue("") as string;
-                        if (!string.IsNullOrEmpty(file) && Helper.Common.FileExists(file, exclusion, scanRemovable))
-                            return true;
+                        if (inproserver != null)
+                        {
+                            string file = inproserver.GetValue("") as string;
+                            if (!string.IsNullOrEmpty(file) && Helper.Common.FileExists(file, exclusion, scanRemovable))
+                                return true;
+                        }
                     }
-                }
-                using (Microsoft.Win32.RegistryKey inproserver32 = regKey.OpenSubKey("InprocServer32")) 
-                {
-                    if (inproserver32 != null)
+                    using (Microsoft.Win32.RegistryKey inproserver32 = regKey.OpenSubKey("InprocServer32")) 
                     {
-                        string file = inproserver32.GetValue("") as string;
-                        if (!string.IsNullOrEmpty(file) && Helper.Common.FileExists(file, exclusion, scanRemovable))
-                            return true;
+                        if (inproserver32 != null)
+                        {
+                            string file = inproserver32.GetValue("") as string;
+                            if (!string.IsNullOrEmpty(file) && Helper.Common.FileExists(file, exclusion, scanRemovable))
+                                return true;
+                        }
                     }
                 }
             }
@@ -616,6 +624,11 @@ namespace RegCleaner
             {
                 return false;
             }
+            finally
+            {
+                foreach (Microsoft.Win32.RegistryKey hive in hives)
+                    if (hive != null) hive.Close();
+            }
             return false;
         }
 
@@ -637,7 +650,8 @@ namespace RegCleaner
                 hives.Add(Microsoft.Win32.Registry.CurrentUser.OpenSubKey(@"Software\Wow6432Node\Classes\CLSID"));
             }
 
-            // Any exception while opening gives false, so the reference is treated as missing.
+            // A key that can't be opened for lack of rights exists, so it counts as found; any
+            // other exception while opening gives false, so the reference is treated as missing.
             try
             {
                 foreach (Microsoft.Win32.RegistryKey hive in hives)
@@ -654,9 +668,18 @@ namespace RegCleaner
                     }
                 }
             }
+            catch (System.Security.SecurityException)
+            {
+                return true;
+            }
             catch
             {
                 return false;
+            }
+            finally
+            {
+                foreach (Microsoft.Win32.RegistryKey hive in hives)
+                    if (hive != null) hive.Close();
             }
             return false;
         }
@@ -699,6 +722,11 @@ namespace RegCleaner
             {
                 return false;
             }
+            finally
+            {
+                foreach (Microsoft.Win32.RegistryKey hive in hives)
+                    if (hive != null) hive.Close();
+            }
             return false;
         }
 
@@ -738,6 +766,11 @@ namespace RegCleaner
             catch
             {
                 return false;
+            }
+            finally
+            {
+                foreach (Microsoft.Win32.RegistryKey hive in hives)
+                    if (hive != null) hive.Close();
             }
             return false;
         }

@@ -63,11 +63,12 @@ namespace RegCleaner {
         #region Form Functions
 
         private void bnHomeStartScan_Click(object sender, EventArgs e) {
-            BackupReg frm = new BackupReg(Helper.Common.Operation.Backup, null);
-            frm.ShowDialog();
+            using (BackupReg frm = new BackupReg(Helper.Common.Operation.Backup, null)) {
+                frm.ShowDialog();
 
-            if (!frm.Sucess)
-                KryptonMessageBox.Show(Translation.Strings.Backup_bnHomeStartScan_Click_Backup_failed, Translation.Strings.Backup_bnHomeStartScan_Click_Backup_failed, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                if (!frm.Sucess)
+                    KryptonMessageBox.Show(Translation.Strings.Backup_bnHomeStartScan_Click_Backup_failed, Translation.Strings.Backup_bnHomeStartScan_Click_Backup_failed, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+            }
             // Relisted whether or not the backup succeeded, so the list matches the folder.
             ListBakFiles();
         }
@@ -113,11 +114,12 @@ namespace RegCleaner {
             if (answer != DialogResult.Yes)
                 return;
 
-            BackupReg frm = new BackupReg(Helper.Common.Operation.Restore, file);
-            frm.ShowDialog();
+            using (BackupReg frm = new BackupReg(Helper.Common.Operation.Restore, file)) {
+                frm.ShowDialog();
 
-            if (!frm.Sucess)
-                KryptonMessageBox.Show(Translation.Strings.Backup_bnRestore_Click_Registry_restore_failed, Translation.Strings.Backup_bnRestore_Click_Restore_Failed, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                if (!frm.Sucess)
+                    KryptonMessageBox.Show(Translation.Strings.Backup_bnRestore_Click_Registry_restore_failed, Translation.Strings.Backup_bnRestore_Click_Restore_Failed, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+            }
 
         }
 

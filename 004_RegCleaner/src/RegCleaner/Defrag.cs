@@ -85,8 +85,8 @@ namespace RegCleaner
 
 			if (answer == DialogResult.Yes)
 			{
-				DefragScan scanForm = new DefragScan();
-				scanForm.ShowDialog();
+				using (DefragScan scanForm = new DefragScan())
+					scanForm.ShowDialog();
 				// ShowDialog blocks, so this runs only after the scan dialog closes and picks up
 				// any new LastDefragScan.
 				UpdateValues();

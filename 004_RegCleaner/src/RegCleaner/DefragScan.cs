@@ -129,9 +129,9 @@ namespace RegCleaner
 
         private void bgAnalize_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
-            // A stopped check closes without recording the time or showing results, so partial
-            // results are dropped.
-            if (_stopAnalyze)
+            // A stopped or failed check closes without recording the time or showing results, so
+            // partial results are dropped.
+            if (_stopAnalyze || e.Error != null)
             {
                 this.Close();
                 return;
@@ -145,8 +145,8 @@ namespace RegCleaner
             lbAnalizing.Text = string.Format(Strings.DefragScan_PbScanValueSet__0___finished, 100);
 
             // The results dialog is modal, so this form closes only after the user dismisses it.
-            var fix = new DefragFix(_stats) { TopMost = true };
-            fix.ShowDialog(this);
+            using (var fix = new DefragFix(_stats) { TopMost = true })
+                fix.ShowDialog(this);
 
             Close();
         }

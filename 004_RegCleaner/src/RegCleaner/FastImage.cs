@@ -23,6 +23,8 @@ namespace RegCleaner
             {
                 gr.DrawImage(original, new Rectangle(new Point(0, 0), clone.Size), new Rectangle(new Point(0, 0), clone.Size), GraphicsUnit.Pixel);
             }
+            // Each resource access decodes a new bitmap, so the source is released once copied.
+            original.Dispose();
             return clone;
         }
         

@@ -42,9 +42,9 @@ namespace RegCleaner
             _treeModel = treeModel;
             _fix50 = Helper.Common.Is50Fixed() ? null : fix50;
             _fix100 = Helper.Common.Is100Fixed() ? null : fix100;
-            // Counts every child node, whether checked or not. This total is the progress bar
-            // maximum.
-            var fixes = treeModel.Nodes.Sum(node => node.Nodes.Count);
+            // Counts the checked child nodes, the ones FixNow deletes. This total is the progress
+            // bar maximum.
+            var fixes = treeModel.Nodes.Sum(node => node.Nodes.Count(key => key.Checked == CheckState.Checked));
             var fixesCount = fixes.ToString();
             var fixValue100 = _fix100;
             // The 100 limit wins over the 50 limit. For example, 130 problems with fix100 true
@@ -154,29 +154,34 @@ namespace RegCleaner
             {
                 //Make a backup of the system
                 SysRestore.StartRestore(@"Before Registry Dr fix", out lastId);
-
-                //inform plan to begin
-                pbBackup.BeginInvoke(new FinishedBackup(OnFinishedBackup));
-
-                //Save the backup and fix it
-                string backupFile = string.Format(@"{0}\{1:yyyy}_{1:MM}_{1:dd}_{1:HH}{1:mm}{1:ss}.xml", Helper.Common.BackupDir, DateTime.Now);
-                var badReg = new BadRegKeyArray();
-
-                foreach (BadRegistryKey node in _treeModel.Nodes)
+                try
                 {
-                    // Only checked child entries are backed up and deleted.
-                    foreach (BadRegistryKey subNode in node.Nodes)
+                    //inform plan to begin
+                    pbBackup.BeginInvoke(new FinishedBackup(OnFinishedBackup));
+
+                    //Save the backup and fix it
+                    string backupFile = string.Format(@"{0}\{1:yyyy}_{1:MM}_{1:dd}_{1:HH}{1:mm}{1:ss}.xml", Helper.Common.BackupDir, DateTime.Now);
+                    var badReg = new BadRegKeyArray();
+
+                    foreach (BadRegistryKey node in _treeModel.Nodes)
                     {
-                        if (subNode.Checked == CheckState.Checked)
+                        // Only checked child entries are backed up and deleted.
+                        foreach (BadRegistryKey subNode in node.Nodes)
                         {
-                            badReg.Add(subNode);
+                            if (subNode.Checked == CheckState.Checked)
+                            {
+                                badReg.Add(subNode);
+                            }
                         }
                     }
-                }
-                xmlReg.deleteAsXml(badReg, backupFile, _fix50, _fix100);
+                    xmlReg.deleteAsXml(badReg, backupFile, _fix50, _fix100);
                 
-                //End backup task
-                SysRestore.EndRestore(lastId);
+                }
+                finally
+                {
+                    //End backup task, also when the backup or a deletion throws
+                    SysRestore.EndRestore(lastId);
+                }
                 // The tree is cleared only after the restore point has been ended.
                 _treeModel.Nodes.Clear();
                 
@@ -224,6 +229,13 @@ namespace RegCleaner
         /// </summary>
         private void backgroundWorker1_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            // A fix that threw keeps the saved errors and goes back to the Scan page.
+            if (e.Error != null)
+            {
+                BaseFrm.LogEntry(e.Error.Message);
+                BaseFrm.ShowPage(Page.Scan, null, null);
+                return;
+            }
             Local.LastScan = DateTime.Now;
             // A limited run goes back to the Scan page instead of the results page. The 100 limit
             // is checked first.

@@ -76,7 +76,7 @@ namespace RegCleaner
                     var dt = ds.Tables[0];
 
                     // The error count is the sum of four per-area counts, e.g. _system 12 + _com 5
-                    // + _user 3 + _startup 0 = 20, which selects meter image 1.
+                    // + _user 3 + _startup 0 = 20, which selects meter image 1; 0 to 19 select 0.
                     sum = Convert.ToInt32(dt.Rows[0]["_system"]) + Convert.ToInt32(dt.Rows[0]["_com"]) + Convert.ToInt32(dt.Rows[0]["_user"]) + Convert.ToInt32(dt.Rows[0]["_startup"]);
 
                     txHomeErrorsFound.Text = sum.ToString();
@@ -93,8 +93,8 @@ namespace RegCleaner
                     txHomeErrorsFound.Text = Strings.Home_ErrorsFound_Unknown;
                 }
 
-                if (sum == 0)
-                    SetImage(imgMeter, 0); // 0%
+                if (sum < 20)
+                    SetImage(imgMeter, 0); // 0-20%
                 else if (sum >= 20 && sum < 40)
                     SetImage(imgMeter, 1); // 20-40 %
                 else if (sum >= 40 && sum < 60)

@@ -452,12 +452,11 @@ namespace RegCleaner {
                     txHomeDaysAgo.Text = Strings.Home_UpdateValues__1__days_ago;
                     txHomeErrorsFound.Text = Strings.Home_ErrorsFound_Unknown;
                 }
-                // Counts from 1 to 19 match no branch, so the meter keeps whatever image it
-                // already showed. Bands are lower-inclusive: 12+5+3+0 = 20 errors gives severity
-                // 1, 39 still gives 1, and 40 gives 2.
-                if (totalErrors == 0) {
+                // Bands are lower-inclusive: 0 to 19 errors give severity 0, 12+5+3+0 = 20
+                // errors gives severity 1, 39 still gives 1, and 40 gives 2.
+                if (totalErrors < 20) {
                     SetImage(imgMeter, 0);
-                    // No errors
+                    // 0-20 Errors
                 } else if (totalErrors >= 20 && totalErrors < 40) {
                     SetImage(imgMeter, 1);
                     // 20-40 Errors

@@ -96,9 +96,10 @@ namespace RegCleaner
 				txDaysAgo.Text = Strings.Home_UpdateValues__1__days_ago;
 				txErrorsFound.Text = Strings.Home_ErrorsFound_Unknown;
 				lbLastScanDate.Visible = false;
+				_model = null;
 			}
 
-			// If the file check fails, _model keeps whatever an earlier call loaded.
+			// If the file check fails, no model is kept, so the link hides.
 			if (_model == null || _model.Nodes.Count == 0)
 			{
 				lnViewErrors.Visible = false;
@@ -195,8 +196,8 @@ namespace RegCleaner
 
 		private void lnViewErrors_LinkClicked(object sender, EventArgs e)
 		{
-			var errorView = new ScanResults();
-			errorView.ShowDialog();
+			using (var errorView = new ScanResults())
+				errorView.ShowDialog();
 		}
 
 		private void lnHelp_LinkClicked(object sender, EventArgs e)

@@ -348,7 +348,7 @@ namespace RegCleaner
             | ComponentFactory.Krypton.Toolkit.PaletteDrawBorders.Right)));
             this.bnApply.StateNormal.Back.Image = global::RegCleaner.Properties.Resources.gray_normal_gen1;
             this.bnApply.StatePressed.Back.Image = global::RegCleaner.Properties.Resources.gray_pressed_gen1;
-            this.bnApply.StateTracking.Back.Image = global::RegCleaner.Properties.Resources.gray_normal_gen1;
+            this.bnApply.StateTracking.Back.Image = global::RegCleaner.Properties.Resources.gray_over_gen1;
             this.bnApply.TabIndex = 63;
             this.bnApply.Values.Text = global::RegCleaner.Translation.Strings.SettingsSchedule_InitializeComponent_Apply;
             this.bnApply.Click += new System.EventHandler(this.bnApply_Click);

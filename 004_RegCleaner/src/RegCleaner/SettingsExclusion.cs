@@ -45,7 +45,6 @@ namespace RegCleaner
         public void UpdateValues()
         {
             ListExclusions();
-            bnDelete.Enabled = (excList.Items.Count != 0);
             cSkipEmpty.Checked = Local.SkipEmpty;
             // Setting Checked raises CheckedChanged, which writes the same value back to Local.
             cSkipRemovable.Checked = Local.ScanRemovable;
@@ -56,21 +55,21 @@ namespace RegCleaner
             excList.Items.Clear();
 
             string exclusions = Local.Exclusions;
-            // StringSplitOptions.None keeps empty pieces, so adjacent separators appear as blank
-            // rows.
-            string[] array = exclusions.Split(new[] {Local.ExclusionSeparator}, StringSplitOptions.None);
+            // Empty pieces are dropped, so an empty string lists nothing and Delete is disabled.
+            string[] array = exclusions.Split(new[] {Local.ExclusionSeparator}, StringSplitOptions.RemoveEmptyEntries);
 
             foreach (string ex in array)
             {
                 KryptonListItem item = new KryptonListItem(ex);
                 excList.Items.Add(item);
             }
+            bnDelete.Enabled = (excList.Items.Count != 0);
         }
 
         private void bnAdd_Click(object sender, EventArgs e)
         {
-            var exclusion = new Exclusion();
-            exclusion.ShowDialog();
+            using (var exclusion = new Exclusion())
+                exclusion.ShowDialog();
             // ShowDialog blocks, so the list reloads only after the dialog closes.
             ListExclusions();
         }

@@ -24,7 +24,8 @@ namespace RegCleaner
         /// <summary>
         /// Saves every checked entry (a key with its values and subkeys, or one named value) to
         /// backupFile, then deletes them one by one. With fix100 true it stops after 100 entries,
-        /// else with fix50 true after 50. Nothing is deleted when the backup cannot be written.
+        /// else with fix50 true after 50. Nothing is deleted when the backup cannot be written, and
+        /// that error is thrown on to the caller.
         /// </summary>
         public void deleteAsXml(BadRegKeyArray keys, string backupFile, bool? fix50, bool? fix100)
         {
@@ -36,7 +37,7 @@ namespace RegCleaner
             catch (Exception ex)
             {
                 Common.WriteLog("xmlRegistry", ex.Message);
-                return;
+                throw;
             }
 
             var count = 0;
