@@ -650,8 +650,7 @@ namespace RegCleaner
                 hives.Add(Microsoft.Win32.Registry.CurrentUser.OpenSubKey(@"Software\Wow6432Node\Classes\CLSID"));
             }
 
-            // A key that can't be opened for lack of rights exists, so it counts as found; any
-            // other exception while opening gives false, so the reference is treated as missing.
+            // Any exception while opening gives false, so the reference is treated as missing.
             try
             {
                 foreach (Microsoft.Win32.RegistryKey hive in hives)
@@ -667,10 +666,6 @@ namespace RegCleaner
                         }
                     }
                 }
-            }
-            catch (System.Security.SecurityException)
-            {
-                return true;
             }
             catch
             {
