@@ -60,9 +60,9 @@ namespace Setup
                     return defaultUpdateServerSuffix;
             }
 
-            var getEvenKey = custom1Key % 2 == 0 ? custom1Key + 1 : custom1Key;
+            var oddKey = custom1Key % 2 == 0 ? custom1Key + 1 : custom1Key;
 
-            return string.Format(customUpdateServerSuffix, getEvenKey);
+            return string.Format(customUpdateServerSuffix, oddKey);
         }
 
         /// <summary>
@@ -451,7 +451,7 @@ namespace Setup
             {
                 return;
             }
-            using (var sw = new StreamWriter(String.Format(@"{0}", PutanjaDoFajlaOciscenihStavki), true))
+            using (var sw = new StreamWriter(PutanjaDoFajlaOciscenihStavki, true))
             {
                 var sb = new System.Text.StringBuilder();
                 // Day, month and year are unpadded and in this order; RecreateCleanRecords parses
@@ -563,8 +563,7 @@ namespace Setup
                 {
                     File.Delete(tempFile);
                 }
-                DateTime temp = DateTime.Today;
-                DateTime daysAgo = temp.AddDays(-5);
+                DateTime daysAgo = DateTime.Today.AddDays(-5);
 
                 using (TextReader reader = new StreamReader(PutanjaDoFajlaOciscenihStavki))
                 {
