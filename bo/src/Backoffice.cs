@@ -65,7 +65,7 @@ namespace bo
         {
             var ci = Common.CultureInfo();
             LabelId = labelId;
-            RemotePage = string.Format(Common.BackofficeLink);
+            RemotePage = Common.BackofficeLink;
             // The culture is appended only when Common.CultureInfo() returns non-null, so the
             // server may receive no lang.
             PostData = string.Format("all=1&labelid={0}", labelId);
