@@ -210,8 +210,8 @@ namespace RegCleaner
                         // Both responses open the same registration popup.
                         case Fix50screen.Fix50Response.EnterKey:
                             {
-                                var p1 = new RegisterPopup();
-                                p1.ShowDialog();
+                                var popup = new RegisterPopup();
+                                popup.ShowDialog();
 
                                 BaseFrm.UnDimAll();
                                 break;
@@ -264,17 +264,17 @@ namespace RegCleaner
 
                 dt.ReadXml(Common.XmlErrorsDataPath);
 
-                var applicationPathss = new ApplicationPaths();
-                var recentDocss = new RecentDocs();
-                var activeXcomObjectss = new ActivexComObjects();
-                var applicationInfoss = new ApplicationInfo();
-                var applicationSettingss = new ApplicationSettings();
-                var sharedDllss = new SharedDLLs();
-                var startupFiless = new StartupFiles();
-                var systemDriverss = new SystemDrivers();
-                var windowsFontss = new WindowsFonts();
-                var windowsHelpFiless = new WindowsHelpFiles();
-                var windowsSoundss = new WindowsSounds();
+                var applicationPaths = new ApplicationPaths();
+                var recentDocs = new RecentDocs();
+                var activeXComObjects = new ActivexComObjects();
+                var applicationInfo = new ApplicationInfo();
+                var applicationSettings = new ApplicationSettings();
+                var sharedDlls = new SharedDLLs();
+                var startupFiles = new StartupFiles();
+                var systemDrivers = new SystemDrivers();
+                var windowsFonts = new WindowsFonts();
+                var windowsHelpFiles = new WindowsHelpFiles();
+                var windowsSounds = new WindowsSounds();
 
                 // Every row becomes a checked key under the section whose English scanner name
                 // matches its "scanner" column; rows naming no known section are dropped.
@@ -291,76 +291,76 @@ namespace RegCleaner
                         CheckState = CheckState.Checked
                     };
 
-                    if (applicationPathss.ScannerNameEng == sectionName)
+                    if (applicationPaths.ScannerNameEng == sectionName)
                     {
-                        applicationPathss.RootNode.Nodes.Add(node);
+                        applicationPaths.RootNode.Nodes.Add(node);
                     }
-                    else if (recentDocss.ScannerNameEng == sectionName)
+                    else if (recentDocs.ScannerNameEng == sectionName)
                     {
-                        recentDocss.RootNode.Nodes.Add(node);
+                        recentDocs.RootNode.Nodes.Add(node);
                     }
-                    else if (activeXcomObjectss.ScannerNameEng == sectionName)
+                    else if (activeXComObjects.ScannerNameEng == sectionName)
                     {
-                        activeXcomObjectss.RootNode.Nodes.Add(node);
+                        activeXComObjects.RootNode.Nodes.Add(node);
                     }
-                    else if (applicationInfoss.ScannerNameEng == sectionName)
+                    else if (applicationInfo.ScannerNameEng == sectionName)
                     {
-                        applicationInfoss.RootNode.Nodes.Add(node);
+                        applicationInfo.RootNode.Nodes.Add(node);
                     }
-                    else if (applicationSettingss.ScannerNameEng == sectionName)
+                    else if (applicationSettings.ScannerNameEng == sectionName)
                     {
-                        applicationSettingss.RootNode.Nodes.Add(node);
+                        applicationSettings.RootNode.Nodes.Add(node);
                     }
-                    else if (sharedDllss.ScannerNameEng == sectionName)
+                    else if (sharedDlls.ScannerNameEng == sectionName)
                     {
-                        sharedDllss.RootNode.Nodes.Add(node);
+                        sharedDlls.RootNode.Nodes.Add(node);
                     }
-                    else if (startupFiless.ScannerNameEng == sectionName)
+                    else if (startupFiles.ScannerNameEng == sectionName)
                     {
-                        startupFiless.RootNode.Nodes.Add(node);
+                        startupFiles.RootNode.Nodes.Add(node);
                     }
-                    else if (systemDriverss.ScannerNameEng == sectionName)
+                    else if (systemDrivers.ScannerNameEng == sectionName)
                     {
-                        systemDriverss.RootNode.Nodes.Add(node);
+                        systemDrivers.RootNode.Nodes.Add(node);
                     }
-                    else if (windowsFontss.ScannerNameEng == sectionName)
+                    else if (windowsFonts.ScannerNameEng == sectionName)
                     {
-                        windowsFontss.RootNode.Nodes.Add(node);
+                        windowsFonts.RootNode.Nodes.Add(node);
                     }
-                    else if (windowsHelpFiless.ScannerNameEng == sectionName)
+                    else if (windowsHelpFiles.ScannerNameEng == sectionName)
                     {
-                        windowsHelpFiless.RootNode.Nodes.Add(node);
+                        windowsHelpFiles.RootNode.Nodes.Add(node);
                     }
-                    else if (windowsSoundss.ScannerNameEng == sectionName)
+                    else if (windowsSounds.ScannerNameEng == sectionName)
                     {
-                        windowsSoundss.RootNode.Nodes.Add(node);
+                        windowsSounds.RootNode.Nodes.Add(node);
                     }
                 }
 
                 // Only non-empty sections enter the tree, and the order of these checks sets their
                 // order there: shared DLLs come last although they are matched sixth above.
-                if (applicationPathss.RootNode.Nodes.Count > 0)
-                    subs.Add(applicationPathss.RootNode);
-                if (recentDocss.RootNode.Nodes.Count > 0)
-                    subs.Add(recentDocss.RootNode);
-                if (activeXcomObjectss.RootNode.Nodes.Count > 0)
-                    subs.Add(activeXcomObjectss.RootNode);
-                if (applicationInfoss.RootNode.Nodes.Count > 0)
-                    subs.Add(applicationInfoss.RootNode);
-                if (applicationSettingss.RootNode.Nodes.Count > 0)
-                    subs.Add(applicationSettingss.RootNode);
-                if (startupFiless.RootNode.Nodes.Count > 0)
-                    subs.Add(startupFiless.RootNode);
-                if (systemDriverss.RootNode.Nodes.Count > 0)
-                    subs.Add(systemDriverss.RootNode);
-                if (windowsFontss.RootNode.Nodes.Count > 0)
-                    subs.Add(windowsFontss.RootNode);
-                if (windowsHelpFiless.RootNode.Nodes.Count > 0)
-                    subs.Add(windowsHelpFiless.RootNode);
-                if (windowsSoundss.RootNode.Nodes.Count > 0)
-                    subs.Add(windowsSoundss.RootNode);
-                if (sharedDllss.RootNode.Nodes.Count > 0)
-                    subs.Add(sharedDllss.RootNode);
+                if (applicationPaths.RootNode.Nodes.Count > 0)
+                    subs.Add(applicationPaths.RootNode);
+                if (recentDocs.RootNode.Nodes.Count > 0)
+                    subs.Add(recentDocs.RootNode);
+                if (activeXComObjects.RootNode.Nodes.Count > 0)
+                    subs.Add(activeXComObjects.RootNode);
+                if (applicationInfo.RootNode.Nodes.Count > 0)
+                    subs.Add(applicationInfo.RootNode);
+                if (applicationSettings.RootNode.Nodes.Count > 0)
+                    subs.Add(applicationSettings.RootNode);
+                if (startupFiles.RootNode.Nodes.Count > 0)
+                    subs.Add(startupFiles.RootNode);
+                if (systemDrivers.RootNode.Nodes.Count > 0)
+                    subs.Add(systemDrivers.RootNode);
+                if (windowsFonts.RootNode.Nodes.Count > 0)
+                    subs.Add(windowsFonts.RootNode);
+                if (windowsHelpFiles.RootNode.Nodes.Count > 0)
+                    subs.Add(windowsHelpFiles.RootNode);
+                if (windowsSounds.RootNode.Nodes.Count > 0)
+                    subs.Add(windowsSounds.RootNode);
+                if (sharedDlls.RootNode.Nodes.Count > 0)
+                    subs.Add(sharedDlls.RootNode);
 
                 foreach (BadRegistryKey branch in subs)
                 {

@@ -590,22 +590,22 @@ namespace RegCleaner {
             try {
                 var branchArray = new BadRegKeyArray();
                 var model = new TreeModel();
-                var ds = new DataTable();
+                var dt = new DataTable();
                 // Each row needs the scanner, problem, basekey, subkey and value columns. Any
                 // failure, including a missing file, makes the method return null.
-                ds.ReadXml(Common.XmlErrorsDataPath);
-                var apathClass = new ApplicationPaths();
-                var bdocsClass = new RecentDocs();
-                var avoClass = new ActivexComObjects();
-                var lsfaClass = new ApplicationInfo();
-                var ssAppSettingsClass = new ApplicationSettings();
-                var sdsClass = new SharedDLLs();
-                var asaClass = new StartupFiles();
-                var csdsClass = new SystemDrivers();
-                var wfaClass = new WindowsFonts();
-                var whfaClass = new WindowsHelpFiles();
-                var wsoundsClass = new WindowsSounds();
-                foreach (var badRegKey in from DataRow row in ds.Rows
+                dt.ReadXml(Common.XmlErrorsDataPath);
+                var applicationPaths = new ApplicationPaths();
+                var recentDocs = new RecentDocs();
+                var activeXComObjects = new ActivexComObjects();
+                var applicationInfo = new ApplicationInfo();
+                var applicationSettings = new ApplicationSettings();
+                var sharedDlls = new SharedDLLs();
+                var startupFiles = new StartupFiles();
+                var systemDrivers = new SystemDrivers();
+                var windowsFonts = new WindowsFonts();
+                var windowsHelpFiles = new WindowsHelpFiles();
+                var windowsSounds = new WindowsSounds();
+                foreach (var badRegKey in from DataRow row in dt.Rows
                                           let scanner = row["scanner"].ToString()
                                           let problem = row["problem"].ToString()
                                           let baseKey = row["basekey"].ToString()
@@ -619,53 +619,53 @@ namespace RegCleaner {
                                               CheckState = CheckState.Checked
                                           }) {
                     //@ReSharper disable PossibleNullReferenceException
-                    if (apathClass.ScannerName == badRegKey.SectionName)
-                        apathClass.RootNode.Nodes.Add(badRegKey);
-                    else if (bdocsClass.ScannerName == badRegKey.SectionName)
-                        bdocsClass.RootNode.Nodes.Add(badRegKey);
-                    else if (avoClass.ScannerName == badRegKey.SectionName)
-                        avoClass.RootNode.Nodes.Add(badRegKey);
-                    else if (lsfaClass.ScannerName == badRegKey.SectionName)
-                        lsfaClass.RootNode.Nodes.Add(badRegKey);
-                    else if (ssAppSettingsClass.ScannerName == badRegKey.SectionName)
-                        ssAppSettingsClass.RootNode.Nodes.Add(badRegKey);
-                    else if (sdsClass.ScannerName == badRegKey.SectionName)
-                        sdsClass.RootNode.Nodes.Add(badRegKey);
-                    else if (asaClass.ScannerName == badRegKey.SectionName)
-                        asaClass.RootNode.Nodes.Add(badRegKey);
-                    else if (csdsClass.ScannerName == badRegKey.SectionName)
-                        csdsClass.RootNode.Nodes.Add(badRegKey);
-                    else if (wfaClass.ScannerName == badRegKey.SectionName)
-                        wfaClass.RootNode.Nodes.Add(badRegKey);
-                    else if (whfaClass.ScannerName == badRegKey.SectionName)
-                        whfaClass.RootNode.Nodes.Add(badRegKey);
-                    else if (wsoundsClass.ScannerName == badRegKey.SectionName)
-                        wsoundsClass.RootNode.Nodes.Add(badRegKey);
+                    if (applicationPaths.ScannerName == badRegKey.SectionName)
+                        applicationPaths.RootNode.Nodes.Add(badRegKey);
+                    else if (recentDocs.ScannerName == badRegKey.SectionName)
+                        recentDocs.RootNode.Nodes.Add(badRegKey);
+                    else if (activeXComObjects.ScannerName == badRegKey.SectionName)
+                        activeXComObjects.RootNode.Nodes.Add(badRegKey);
+                    else if (applicationInfo.ScannerName == badRegKey.SectionName)
+                        applicationInfo.RootNode.Nodes.Add(badRegKey);
+                    else if (applicationSettings.ScannerName == badRegKey.SectionName)
+                        applicationSettings.RootNode.Nodes.Add(badRegKey);
+                    else if (sharedDlls.ScannerName == badRegKey.SectionName)
+                        sharedDlls.RootNode.Nodes.Add(badRegKey);
+                    else if (startupFiles.ScannerName == badRegKey.SectionName)
+                        startupFiles.RootNode.Nodes.Add(badRegKey);
+                    else if (systemDrivers.ScannerName == badRegKey.SectionName)
+                        systemDrivers.RootNode.Nodes.Add(badRegKey);
+                    else if (windowsFonts.ScannerName == badRegKey.SectionName)
+                        windowsFonts.RootNode.Nodes.Add(badRegKey);
+                    else if (windowsHelpFiles.ScannerName == badRegKey.SectionName)
+                        windowsHelpFiles.RootNode.Nodes.Add(badRegKey);
+                    else if (windowsSounds.ScannerName == badRegKey.SectionName)
+                        windowsSounds.RootNode.Nodes.Add(badRegKey);
                 }
                 // Only branches that received keys are added. SharedDLLs is matched sixth but
                 // added last, so it appears at the end of the tree.
-                if (apathClass.RootNode.Nodes.Count > 0)
-                    branchArray.Add(apathClass.RootNode);
-                if (bdocsClass.RootNode.Nodes.Count > 0)
-                    branchArray.Add(bdocsClass.RootNode);
-                if (avoClass.RootNode.Nodes.Count > 0)
-                    branchArray.Add(avoClass.RootNode);
-                if (lsfaClass.RootNode.Nodes.Count > 0)
-                    branchArray.Add(lsfaClass.RootNode);
-                if (ssAppSettingsClass.RootNode.Nodes.Count > 0)
-                    branchArray.Add(ssAppSettingsClass.RootNode);
-                if (asaClass.RootNode.Nodes.Count > 0)
-                    branchArray.Add(asaClass.RootNode);
-                if (csdsClass.RootNode.Nodes.Count > 0)
-                    branchArray.Add(csdsClass.RootNode);
-                if (wfaClass.RootNode.Nodes.Count > 0)
-                    branchArray.Add(wfaClass.RootNode);
-                if (whfaClass.RootNode.Nodes.Count > 0)
-                    branchArray.Add(whfaClass.RootNode);
-                if (wsoundsClass.RootNode.Nodes.Count > 0)
-                    branchArray.Add(wsoundsClass.RootNode);
-                if (sdsClass.RootNode.Nodes.Count > 0)
-                    branchArray.Add(sdsClass.RootNode);
+                if (applicationPaths.RootNode.Nodes.Count > 0)
+                    branchArray.Add(applicationPaths.RootNode);
+                if (recentDocs.RootNode.Nodes.Count > 0)
+                    branchArray.Add(recentDocs.RootNode);
+                if (activeXComObjects.RootNode.Nodes.Count > 0)
+                    branchArray.Add(activeXComObjects.RootNode);
+                if (applicationInfo.RootNode.Nodes.Count > 0)
+                    branchArray.Add(applicationInfo.RootNode);
+                if (applicationSettings.RootNode.Nodes.Count > 0)
+                    branchArray.Add(applicationSettings.RootNode);
+                if (startupFiles.RootNode.Nodes.Count > 0)
+                    branchArray.Add(startupFiles.RootNode);
+                if (systemDrivers.RootNode.Nodes.Count > 0)
+                    branchArray.Add(systemDrivers.RootNode);
+                if (windowsFonts.RootNode.Nodes.Count > 0)
+                    branchArray.Add(windowsFonts.RootNode);
+                if (windowsHelpFiles.RootNode.Nodes.Count > 0)
+                    branchArray.Add(windowsHelpFiles.RootNode);
+                if (windowsSounds.RootNode.Nodes.Count > 0)
+                    branchArray.Add(windowsSounds.RootNode);
+                if (sharedDlls.RootNode.Nodes.Count > 0)
+                    branchArray.Add(sharedDlls.RootNode);
                 foreach (BadRegistryKey branchNode in branchArray)
                     model.Nodes.Add(branchNode);
                 return model;
