@@ -15,10 +15,10 @@ namespace RegCleaner
         /// </summary>
         private static Bitmap LoadImage(Image original)
         {
-            Bitmap clone;
             // The source resolution is copied so the clone keeps the same physical size when drawn
             // with DPI scaling.
-            clone = new Bitmap(original.Width, original.Height, System.Drawing.Imaging.PixelFormat.Format32bppPArgb); clone.SetResolution(original.HorizontalResolution, original.VerticalResolution);
+            var clone = new Bitmap(original.Width, original.Height, PixelFormat.Format32bppPArgb);
+            clone.SetResolution(original.HorizontalResolution, original.VerticalResolution);
             using (Graphics gr = Graphics.FromImage(clone))
             {
                 gr.DrawImage(original, new Rectangle(new Point(0, 0), clone.Size), new Rectangle(new Point(0, 0), clone.Size), GraphicsUnit.Pixel);
