@@ -20,19 +20,19 @@ namespace RegCleaner
         private void InitializeComponent()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Thanks));
-            this.lbTrial = new ComponentFactory.Krypton.Toolkit.KryptonLabel();
+            this.lbThanks = new ComponentFactory.Krypton.Toolkit.KryptonLabel();
             this.bnNow = new ComponentFactory.Krypton.Toolkit.KryptonButton();
             this.SuspendLayout();
             //
-            // lbTrial
+            // lbThanks
             // 
-            this.lbTrial.Location = new System.Drawing.Point(7, 50);
-            this.lbTrial.Name = "lbTrial";
-            this.lbTrial.Size = new System.Drawing.Size(323, 24);
-            this.lbTrial.StateCommon.ShortText.Color1 = System.Drawing.Color.Black;
-            this.lbTrial.StateCommon.ShortText.Font = new System.Drawing.Font("Verdana", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte) (238)));
-            this.lbTrial.TabIndex = 24;
-            this.lbTrial.Values.Text = Translation.Strings.Thanks_InitializeComponent_Thank_you_for_purchasing_PC_Registry_Shield;
+            this.lbThanks.Location = new System.Drawing.Point(7, 50);
+            this.lbThanks.Name = "lbThanks";
+            this.lbThanks.Size = new System.Drawing.Size(323, 24);
+            this.lbThanks.StateCommon.ShortText.Color1 = System.Drawing.Color.Black;
+            this.lbThanks.StateCommon.ShortText.Font = new System.Drawing.Font("Verdana", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte) (238)));
+            this.lbThanks.TabIndex = 24;
+            this.lbThanks.Values.Text = Translation.Strings.Thanks_InitializeComponent_Thank_you_for_purchasing_PC_Registry_Shield;
             // 
             // bnNow
             // 
@@ -60,7 +60,7 @@ namespace RegCleaner
             this.BackgroundImage = global::RegCleaner.Properties.Resources.backup_progress;
             this.ClientSize = new System.Drawing.Size(395, 162);
             this.Controls.Add(this.bnNow);
-            this.Controls.Add(this.lbTrial);
+            this.Controls.Add(this.lbThanks);
             this.DoubleBuffered = true;
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.None;
             this.Icon = ((System.Drawing.Icon) (resources.GetObject("$this.Icon")));
@@ -75,7 +75,7 @@ namespace RegCleaner
 
         #endregion
 
-        private ComponentFactory.Krypton.Toolkit.KryptonLabel lbTrial;
+        private ComponentFactory.Krypton.Toolkit.KryptonLabel lbThanks;
         private ComponentFactory.Krypton.Toolkit.KryptonButton bnNow;
     }
 }
