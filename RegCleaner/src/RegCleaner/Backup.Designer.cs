@@ -75,7 +75,7 @@ namespace RegCleaner {
             this.bnFullBackup.StateTracking.Back.Image = global::RegCleaner.Properties.Resources.bn_Big_orange_over;
             this.bnFullBackup.TabIndex = 12;
             this.bnFullBackup.Values.Text = global::RegCleaner.Translation.Strings.Backup_InitializeComponent_Take_Full_Registry_Backup;
-            this.bnFullBackup.Click += new System.EventHandler(this.bnHomeStartScan_Click);
+            this.bnFullBackup.Click += new System.EventHandler(this.bnFullBackup_Click);
             // 
             // lbTitle
             // 

@@ -62,7 +62,7 @@ namespace RegCleaner {
 
         #region Form Functions
 
-        private void bnHomeStartScan_Click(object sender, EventArgs e) {
+        private void bnFullBackup_Click(object sender, EventArgs e) {
             using (BackupReg frm = new BackupReg(Helper.Common.Operation.Backup, null)) {
                 frm.ShowDialog();
 
