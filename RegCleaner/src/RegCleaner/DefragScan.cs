@@ -74,17 +74,17 @@ namespace RegCleaner
                         continue;
                     }
 
-                    string mountpoint = hiveList.GetValue(hive) as string;
+                    string hiveFile = hiveList.GetValue(hive) as string;
 
                     // Registry string values can carry a trailing null character; it is trimmed so
                     // the hive path ends at the last real character.
-                    if (!String.IsNullOrEmpty(mountpoint) && mountpoint[mountpoint.Length - 1] == '\x0')
-                        mountpoint = mountpoint.Substring(0, mountpoint.Length - 1);
+                    if (!String.IsNullOrEmpty(hiveFile) && hiveFile[hiveFile.Length - 1] == '\x0')
+                        hiveFile = hiveFile.Substring(0, hiveFile.Length - 1);
 
-                    //don't add if there is no hive or mountpoint value
-                    if (String.IsNullOrEmpty(hive) || String.IsNullOrEmpty(mountpoint)) continue;
+                    //don't add if there is no hive or hive file value
+                    if (String.IsNullOrEmpty(hive) || String.IsNullOrEmpty(hiveFile)) continue;
 
-                    Optimizer.RegistryHives.Add(new Hive(hive, mountpoint));
+                    Optimizer.RegistryHives.Add(new Hive(hive, hiveFile));
                 }
             }
 
@@ -122,8 +122,7 @@ namespace RegCleaner
         private void PbScanValueSet(int value)
         {
             pbAnalize.Value = value;
-            // Percent of hives done, for example 3 of 12 hives gives 25. Maximum is the hive
-            // count, so an empty list divides by zero here.
+            // Percent of hives done, for example 3 of 12 hives gives 25.
             lbAnalizing.Text = string.Format(Strings.DefragScan_PbScanValueSet__0___finished, Math.Round((double) value/pbAnalize.Maximum*100, 0));
         }
 

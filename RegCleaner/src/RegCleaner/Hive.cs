@@ -10,13 +10,13 @@ namespace RegCleaner
     /// </summary>
     public class Hive
     {
-        private readonly string _mountPoint;
+        private readonly string _hiveFile;
         private string _compactCopy;
 
-        public Hive(string hivePath, string mountPoint)
+        public Hive(string hivePath, string hiveFile)
         {
             RegistryHivePath = hivePath;
-            _mountPoint = mountPoint;
+            _hiveFile = hiveFile;
         }
 
         /// <summary>
@@ -36,7 +36,7 @@ namespace RegCleaner
         {
             OldHiveSize = NewHiveSize = 0;
 
-            string file = MapDevicePath(_mountPoint);
+            string file = MapDevicePath(_hiveFile);
             if (file == null || !File.Exists(file))
                 return;
 
