@@ -73,30 +73,30 @@ namespace RegCleaner
                 }
             }
 
-            var value1 = "";
+            var forCleaningText = "";
             // Spanish and Norwegian get a prefix word before the count. A null culture falls back
             // to the plain format.
             if (Helper.Common.CultureInfo() == null || (Helper.Common.CultureInfo().CompareInfo.Name != "es" && Helper.Common.CultureInfo().CompareInfo.Name != "no"))
             {
-                value1 = string.Format("{0} {1}", fixesCount,
+                forCleaningText = string.Format("{0} {1}", fixesCount,
                                             Strings.
                                                 FixRegistry_UpdateValues_problems_are_selected_for_cleaning_);
             }
             else if (Helper.Common.CultureInfo().CompareInfo.Name == "es")
             {
-                value1 = string.Format("Hay {0} {1}", fixesCount,
+                forCleaningText = string.Format("Hay {0} {1}", fixesCount,
                                             Strings.
                                                 FixRegistry_UpdateValues_problems_are_selected_for_cleaning_);
             }
             else
             {
-                value1 = string.Format("Totalt {0} {1}", fixesCount,
+                forCleaningText = string.Format("Totalt {0} {1}", fixesCount,
                                         Strings.
                                             FixRegistry_UpdateValues_problems_are_selected_for_cleaning_);
             }
 
            
-            lbForCleaning.Text = value1;
+            lbForCleaning.Text = forCleaningText;
             lbAction.Text = Strings.FixRegistry_UpdateValues_Creating_Restore_Point__Please_wait____this_can_take_some_time_;
             // Re-centre the label, because its width changes with the new text.
             lbAction.Left = Width / 2 - lbAction.Width / 2;
