@@ -111,11 +111,11 @@ namespace Helper
 
         /// <summary>
         /// A file counts as present when it exists, when it is excluded, or when it lies on a
-        /// removable drive and errors due to removable media are skipped (Local.ScanRemovable, the
+        /// removable drive and errors due to removable media are skipped (Local.SkipRemovable, the
         /// "Skip errors due to Removable Media" setting). Quotes, arguments and environment
         /// variables are taken off the path first.
         /// </summary>
-        public static bool FileExists(string path, string exclusions, bool scanRemovable)
+        public static bool FileExists(string path, string exclusions, bool skipRemovable)
         {
             if (string.IsNullOrEmpty(path))
                 return false;
@@ -124,7 +124,7 @@ namespace Helper
             var file = CleanPath(path);
             if (file.Length == 0)
                 return false;
-            if (scanRemovable && IsOnRemovableDrive(file))
+            if (skipRemovable && IsOnRemovableDrive(file))
                 return true;
             if (File.Exists(file) || Directory.Exists(file))
                 return true;
@@ -140,14 +140,14 @@ namespace Helper
         /// <summary>
         /// An icon path may carry an icon index after a comma, e.g. "shell32.dll,-4".
         /// </summary>
-        public static bool IconExists(string path, string exclusions, bool scanRemovable)
+        public static bool IconExists(string path, string exclusions, bool skipRemovable)
         {
             if (string.IsNullOrEmpty(path))
                 return false;
             var comma = path.LastIndexOf(',');
             if (comma > 0)
                 path = path.Substring(0, comma);
-            return FileExists(path, exclusions, scanRemovable);
+            return FileExists(path, exclusions, skipRemovable);
         }
 
         static string CleanPath(string path)

@@ -18,7 +18,7 @@ namespace RegCleaner
         /// <summary>
         /// Receives the path or name of the entry being checked, for progress display.
         /// </summary>
-        public delegate void CurrentScannedObject(string clsid);
+        public delegate void CurrentScannedObject(string path);
 
         public event CurrentScannedObject OnCurrentScannedObject;
 
@@ -132,7 +132,7 @@ namespace RegCleaner
                         if (!string.IsNullOrEmpty(icon))
                         {
                             // A missing icon is reported only if its path is also not excluded.
-                            if (!Helper.Common.IconExists(icon, Local.Exclusions, Local.ScanRemovable))
+                            if (!Helper.Common.IconExists(icon, Local.Exclusions, Local.SkipRemovable))
                             {
                                 if (!Helper.Common.IsOnIgnoreList(icon, Local.Exclusions))
                                 {
@@ -154,7 +154,7 @@ namespace RegCleaner
                     string file = inProcKey.GetValue("") as string;
                     if (!string.IsNullOrEmpty(file))
                     {
-                        if (!Helper.Common.FileExists(file, Local.Exclusions, Local.ScanRemovable))
+                        if (!Helper.Common.FileExists(file, Local.Exclusions, Local.SkipRemovable))
                         {
                             OnStoreInvalidKey(Strings.ActivexComObjects_ScanCLSIDSubKey_Invalid_InProcServer,
                                               inProcKey.ToString(),
@@ -172,7 +172,7 @@ namespace RegCleaner
                     string file = inProcKey.GetValue("") as string;
                     if (!string.IsNullOrEmpty(file))
                     {
-                        if (!Helper.Common.FileExists(file, Local.Exclusions, Local.ScanRemovable))
+                        if (!Helper.Common.FileExists(file, Local.Exclusions, Local.SkipRemovable))
                         {
                             OnStoreInvalidKey(Strings.ActivexComObjects_ScanCLSIDSubKey_Invalid_InProcServer32,
                                               inProcKey.ToString(),
@@ -261,7 +261,7 @@ namespace RegCleaner
                             string icon = defaultIcon.GetValue("") as string;
                             if (!string.IsNullOrEmpty(icon))
                             {
-                                if (!Helper.Common.IconExists(icon, Local.Exclusions, Local.ScanRemovable))
+                                if (!Helper.Common.IconExists(icon, Local.Exclusions, Local.SkipRemovable))
                                 {
                                     if (!Helper.Common.IsOnIgnoreList(icon, Local.Exclusions))
                                     {
@@ -344,15 +344,15 @@ namespace RegCleaner
                 {
                     // Toolbars are stored as value names, not subkeys. The report passes the value
                     // name, so only that value is targeted.
-                    foreach (string subKeyString in ieToolbar.GetValueNames())
+                    foreach (string toolbarClsid in ieToolbar.GetValueNames())
                     {
-                        OnCurrentScannedObject("CLSID: " + subKeyString);
+                        OnCurrentScannedObject("CLSID: " + toolbarClsid);
 
-                        if (!IEToolbarIsValid(subKeyString))
+                        if (!IEToolbarIsValid(toolbarClsid))
                         {
                             OnStoreInvalidKey("Invalid toolbar",
                                               ieToolbar.ToString(),
-                                              subKeyString);
+                                              toolbarClsid);
                         }
                     }
                 }
@@ -473,7 +473,7 @@ namespace RegCleaner
                 string hoticon = regKey.GetValue("HotIcon") as string;
                 if (!string.IsNullOrEmpty(hoticon))
                 {
-                    if (!Helper.Common.IconExists(hoticon, Exclusion, ScanRemovable))
+                    if (!Helper.Common.IconExists(hoticon, Exclusion, SkipRemovable))
                     {
                         OnStoreInvalidKey(Strings.ActivexComObjects_ScanCLSIDSubKey_Invalid_file, regKey.ToString(), "HotIcon");
                     }
@@ -483,7 +483,7 @@ namespace RegCleaner
                 string icon = regKey.GetValue("Icon") as string;
                 if (!string.IsNullOrEmpty(icon))
                 {
-                    if (!Helper.Common.IconExists(icon, Exclusion, ScanRemovable))
+                    if (!Helper.Common.IconExists(icon, Exclusion, SkipRemovable))
                     {
                         OnStoreInvalidKey(Strings.ActivexComObjects_ScanCLSIDSubKey_Invalid_file, regKey.ToString(), "Icon");
                     }
@@ -500,7 +500,7 @@ namespace RegCleaner
                 string exec = regKey.GetValue("Exec") as string;
                 if (!string.IsNullOrEmpty(exec))
                 {
-                    if (!Helper.Common.FileExists(exec, Exclusion, ScanRemovable))
+                    if (!Helper.Common.FileExists(exec, Exclusion, SkipRemovable))
                     {
                         OnStoreInvalidKey(Strings.ActivexComObjects_ScanCLSIDSubKey_Invalid_file, regKey.ToString(), "Exec");
                     }
@@ -510,7 +510,7 @@ namespace RegCleaner
                 string script = regKey.GetValue("Script") as string;
                 if (!string.IsNullOrEmpty(script))
                 {
-                    if (!Helper.Common.FileExists(script, Exclusion, ScanRemovable))
+                    if (!Helper.Common.FileExists(script, Exclusion, SkipRemovable))
                     {
                         OnStoreInvalidKey(Strings.ActivexComObjects_ScanCLSIDSubKey_Invalid_file, regKey.ToString(), "Script");
                     }
@@ -526,7 +526,7 @@ namespace RegCleaner
         /// True when InprocServer or InprocServer32 has a default value naming an existing file. A
         /// null key, a missing subkey or an empty value counts as no server. The key is closed here.
         /// </summary>
-        private bool InprocServerExists(Microsoft.Win32.RegistryKey regKey, string exclusion, bool scanRemovable)
+        private bool InprocServerExists(Microsoft.Win32.RegistryKey regKey, string exclusion, bool skipRemovable)
         {
             using (regKey)
             {
@@ -537,7 +537,7 @@ namespace RegCleaner
                         if (inproserver != null)
                         {
                             string file = inproserver.GetValue("") as string;
-                            if (!string.IsNullOrEmpty(file) && Helper.Common.FileExists(file, exclusion, scanRemovable))
+                            if (!string.IsNullOrEmpty(file) && Helper.Common.FileExists(file, exclusion, skipRemovable))
                                 return true;
                         }
                     }
@@ -546,7 +546,7 @@ namespace RegCleaner
                         if (inproserver32 != null)
                         {
                             string file = inproserver32.GetValue("") as string;
-                            if (!string.IsNullOrEmpty(file) && Helper.Common.FileExists(file, exclusion, scanRemovable))
+                            if (!string.IsNullOrEmpty(file) && Helper.Common.FileExists(file, exclusion, skipRemovable))
                                 return true;
                         }
                     }
@@ -565,19 +565,19 @@ namespace RegCleaner
             if (!clsidExists(strGuid))
                 toolBarOK = false;
 
-            if (InprocServerExists(Microsoft.Win32.Registry.ClassesRoot.OpenSubKey(@"CLSID\" + strGuid), Exclusion, ScanRemovable))
+            if (InprocServerExists(Microsoft.Win32.Registry.ClassesRoot.OpenSubKey(@"CLSID\" + strGuid), Exclusion, SkipRemovable))
                 toolBarOK = true;
-            if (InprocServerExists(Microsoft.Win32.Registry.LocalMachine.OpenSubKey(@"Software\Classes\CLSID\" + strGuid), Exclusion, ScanRemovable))
+            if (InprocServerExists(Microsoft.Win32.Registry.LocalMachine.OpenSubKey(@"Software\Classes\CLSID\" + strGuid), Exclusion, SkipRemovable))
                 toolBarOK = true;
-            if (InprocServerExists(Microsoft.Win32.Registry.CurrentUser.OpenSubKey(@"Software\Classes\CLSID\" + strGuid), Exclusion, ScanRemovable))
+            if (InprocServerExists(Microsoft.Win32.Registry.CurrentUser.OpenSubKey(@"Software\Classes\CLSID\" + strGuid), Exclusion, SkipRemovable))
                 toolBarOK = true;
             if (Helper.Common.Is64BitOS)
             {
-                if (InprocServerExists(Microsoft.Win32.Registry.ClassesRoot.OpenSubKey(@"Wow6432Node\CLSID\" + strGuid), Exclusion, ScanRemovable))
+                if (InprocServerExists(Microsoft.Win32.Registry.ClassesRoot.OpenSubKey(@"Wow6432Node\CLSID\" + strGuid), Exclusion, SkipRemovable))
                     toolBarOK = true;
-                if (InprocServerExists(Microsoft.Win32.Registry.LocalMachine.OpenSubKey(@"Software\Wow6432Node\Classes\CLSID\" + strGuid), Exclusion, ScanRemovable))
+                if (InprocServerExists(Microsoft.Win32.Registry.LocalMachine.OpenSubKey(@"Software\Wow6432Node\Classes\CLSID\" + strGuid), Exclusion, SkipRemovable))
                     toolBarOK = true;
-                if (InprocServerExists(Microsoft.Win32.Registry.CurrentUser.OpenSubKey(@"Software\Wow6432Node\Classes\CLSID\" + strGuid), Exclusion, ScanRemovable))
+                if (InprocServerExists(Microsoft.Win32.Registry.CurrentUser.OpenSubKey(@"Software\Wow6432Node\Classes\CLSID\" + strGuid), Exclusion, SkipRemovable))
                     toolBarOK = true;
             }
 
@@ -602,8 +602,8 @@ namespace RegCleaner
                 hives.Add(Microsoft.Win32.Registry.CurrentUser.OpenSubKey(@"Software\Wow6432Node\Classes\Applications"));
             }
 
-            // Any exception, for example an invalid key name, gives false, and the caller then
-            // reports the entry.
+            // Any exception, for example an invalid key name, gives false, as if the application
+            // were not registered.
             try
             {
                 foreach (Microsoft.Win32.RegistryKey hive in hives)

@@ -70,7 +70,7 @@ namespace RegCleaner
                             Report(Strings.ApplicationInfo_Scan_Invalid_file, app.Name, valueName);
                     }
                     var icon = app.GetValue("DisplayIcon") as string;
-                    if (!string.IsNullOrEmpty(icon) && !Common.IconExists(icon, Exclusion, ScanRemovable))
+                    if (!string.IsNullOrEmpty(icon) && !Common.IconExists(icon, Exclusion, SkipRemovable))
                         Report(Strings.ApplicationInfo_Scan_Invalid_file, app.Name, "DisplayIcon");
                 }
             }

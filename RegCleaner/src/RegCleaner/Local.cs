@@ -108,7 +108,7 @@ namespace RegCleaner
             set { SetFlag("SkipEmpty", value); }
         }
 
-        public static bool ScanRemovable
+        public static bool SkipRemovable
         {
             get { return GetFlag("ScanRemovable", false); }
             set { SetFlag("ScanRemovable", value); }

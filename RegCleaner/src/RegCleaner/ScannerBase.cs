@@ -17,7 +17,7 @@ namespace RegCleaner
     {
         private BadRegistryKey _rootNode;
         private string _exclusion;
-        private bool? _scanRemovable;
+        private bool? _skipRemovable;
 
         /// <summary>
         /// Receives the path or name of the entry being checked, for progress display.
@@ -58,9 +58,9 @@ namespace RegCleaner
             get { return _exclusion ?? (_exclusion = Local.Exclusions); }
         }
 
-        public bool ScanRemovable
+        public bool SkipRemovable
         {
-            get { return (_scanRemovable ?? (_scanRemovable = Local.ScanRemovable)).Value; }
+            get { return (_skipRemovable ?? (_skipRemovable = Local.SkipRemovable)).Value; }
         }
 
         /// <summary>
@@ -109,7 +109,7 @@ namespace RegCleaner
         /// </summary>
         protected bool FileMissing(string path)
         {
-            return !string.IsNullOrEmpty(path) && !Common.FileExists(path, Exclusion, ScanRemovable);
+            return !string.IsNullOrEmpty(path) && !Common.FileExists(path, Exclusion, SkipRemovable);
         }
 
         /// <summary>

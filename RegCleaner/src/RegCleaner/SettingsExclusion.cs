@@ -47,21 +47,19 @@ namespace RegCleaner
             ListExclusions();
             cSkipEmpty.Checked = Local.SkipEmpty;
             // Setting Checked raises CheckedChanged, which writes the same value back to Local.
-            cSkipRemovable.Checked = Local.ScanRemovable;
+            cSkipRemovable.Checked = Local.SkipRemovable;
         }
 
         private void ListExclusions()
         {
             excList.Items.Clear();
 
-            string exclusions = Local.Exclusions;
             // Empty pieces are dropped, so an empty string lists nothing and Delete is disabled.
-            string[] array = exclusions.Split(new[] {Local.ExclusionSeparator}, StringSplitOptions.RemoveEmptyEntries);
+            string[] entries = Local.Exclusions.Split(new[] {Local.ExclusionSeparator}, StringSplitOptions.RemoveEmptyEntries);
 
-            foreach (string ex in array)
+            foreach (string ex in entries)
             {
-                KryptonListItem item = new KryptonListItem(ex);
-                excList.Items.Add(item);
+                excList.Items.Add(new KryptonListItem(ex));
             }
             bnDelete.Enabled = (excList.Items.Count != 0);
         }
@@ -112,7 +110,7 @@ namespace RegCleaner
 
         private void cSkipRemovable_CheckedChanged(object sender, EventArgs e)
         {
-            Local.ScanRemovable = cSkipRemovable.Checked;
+            Local.SkipRemovable = cSkipRemovable.Checked;
         }
 
         private void cSkipEmpty_CheckedChanged(object sender, EventArgs e)
