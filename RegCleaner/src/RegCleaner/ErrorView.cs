@@ -137,7 +137,7 @@ namespace RegCleaner
         }
 
         /// <summary>
-        /// One scanner per set area flag (GAPS.md's table); RecentDocs runs when either of its two
+        /// One scanner per set area flag, two for UserScan; RecentDocs runs when either of its two
         /// flags is set and checks the parts those flags name.
         /// </summary>
         private List<ScannerBase> CreateScanners()

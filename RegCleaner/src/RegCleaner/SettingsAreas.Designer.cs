@@ -553,7 +553,7 @@ namespace RegCleaner
 		#endregion
 
         /// <summary>
-        /// We need to set the cCulture before the components are initialized.
+        /// We need to set the culture before the components are initialized.
         /// </summary>
         /// <seealso cref = "Translation.Strings" />
         public SettingsAreas()
