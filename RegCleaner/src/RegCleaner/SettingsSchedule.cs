@@ -628,16 +628,16 @@ namespace RegCleaner
                         t.Name.ToLower().Equals(TaskName.ToLower()))
                     {
 
-                        var task = t.Definition.Triggers.ToString();
+                        var triggerText = t.Definition.Triggers.ToString();
                         // Trigger text can contain "every every". This removes the first "every"
                         // in the string (5 characters) and keeps the spaces around it.
-                        if (task.Contains("every every"))
+                        if (triggerText.Contains("every every"))
                         {
-                            int index = task.IndexOf("every", StringComparison.InvariantCulture);
+                            int index = triggerText.IndexOf("every", StringComparison.InvariantCulture);
                             if (index >= 0)
-                                task = task.Remove(index, 5);
+                                triggerText = triggerText.Remove(index, 5);
                         }
-                        lbTaskDescription.Text = task;
+                        lbTaskDescription.Text = triggerText;
                         found = true;
                     }
                 }
@@ -783,13 +783,11 @@ namespace RegCleaner
 
                         // The Sunday passed here is replaced by DaysOfWeek below, and the week
                         // interval is 1. If no day is checked, days is 0.
-                        var tr = new WeeklyTrigger(DaysOfTheWeek.Sunday, 1)
+                        td.Triggers.Add(new WeeklyTrigger(DaysOfTheWeek.Sunday, 1)
                         {
                             StartBoundary = startTime,
                             DaysOfWeek = days
-
-                        };
-                        td.Triggers.Add(tr);
+                        });
                         break;
                     case TaskType.Never:
                         DeleteTask();
@@ -809,10 +807,9 @@ namespace RegCleaner
                     // afterwards reflects what the scheduler actually holds.
                     ts.RootFolder.RegisterTaskDefinition(TaskName, td);
                 }
-                catch (Exception exx)
+                catch (Exception ex)
                 {
-                    var l = new Logger(Common.LogPath);
-                    l.WriteLog(String.Format("Task Scheduler: {0}", exx.Message));
+                    new Logger(Common.LogPath).WriteLog(String.Format("Task Scheduler: {0}", ex.Message));
                 }
             }
         }
