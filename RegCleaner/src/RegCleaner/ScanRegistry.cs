@@ -196,8 +196,8 @@ namespace RegCleaner
 
 		private void lnViewErrors_LinkClicked(object sender, EventArgs e)
 		{
-			using (var errorView = new ScanResults())
-				errorView.ShowDialog();
+			using (var scanResults = new ScanResults())
+				scanResults.ShowDialog();
 		}
 
 		private void lnHelp_LinkClicked(object sender, EventArgs e)
