@@ -119,8 +119,8 @@ namespace Splash
             this.Name = "SplashForm";
             this.ShowInTaskbar = false;
             this.Text = "PC Registry Shield";
-            this.Load += new System.EventHandler(this.Form1_Load);
-            this.MouseClick += new System.Windows.Forms.MouseEventHandler(this.Form1_MouseClick);
+            this.Load += new System.EventHandler(this.SplashForm_Load);
+            this.MouseClick += new System.Windows.Forms.MouseEventHandler(this.SplashForm_MouseClick);
             ((System.ComponentModel.ISupportInitialize)(this.pbLogo)).EndInit();
             this.ResumeLayout(false);
             this.PerformLayout();

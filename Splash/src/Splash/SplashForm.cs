@@ -47,12 +47,11 @@ namespace Splash
             set.ReadXml(Helper.Common.XmlErrorsPath);
             DataTable table = set.Tables[0];
             // The file must hold a first table whose first row has all four columns.
-            int errs =  Convert.ToInt32(table.Rows[0]["_system"])  + Convert.ToInt32(table.Rows[0]["_com"]) +
-                        Convert.ToInt32(table.Rows[0]["_user"]) + Convert.ToInt32(table.Rows[0]["_startup"]);
-            return errs;
+            return Convert.ToInt32(table.Rows[0]["_system"])  + Convert.ToInt32(table.Rows[0]["_com"]) +
+                   Convert.ToInt32(table.Rows[0]["_user"]) + Convert.ToInt32(table.Rows[0]["_startup"]);
         }
 
-        private void Form1_MouseClick(object sender, MouseEventArgs e)
+        private void SplashForm_MouseClick(object sender, MouseEventArgs e)
         {
             if (e.Button == MouseButtons.Left)
             {
@@ -67,21 +66,21 @@ namespace Splash
 
         private void bnNow_Click(object sender, EventArgs e)
         {
-            string rdPath = System.Reflection.Assembly.GetExecutingAssembly().Location;
-            string f = Path.Combine(Path.GetDirectoryName(rdPath), "RegistryDr.exe");
+            string splashPath = System.Reflection.Assembly.GetExecutingAssembly().Location;
+            string registryDrPath = Path.Combine(Path.GetDirectoryName(splashPath), "RegistryDr.exe");
             // _errors is never negative, so one of these launches always runs.
             if (_errors == 0)
             {
-                Process.Start(f, "startscan");
+                Process.Start(registryDrPath, "startscan");
             }
             else if (_errors > 0)
             {
-                Process.Start(f, "showerrors");
+                Process.Start(registryDrPath, "showerrors");
             }
             Close();
         }
 
-        private void Form1_Load(object sender, EventArgs e)
+        private void SplashForm_Load(object sender, EventArgs e)
         {            
             lbSufix.Left = txErrorsFound.Left + txErrorsFound.Width + 10;
             
